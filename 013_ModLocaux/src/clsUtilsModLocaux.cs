@@ -1,0 +1,12 @@
+using Communs;
+using Dictionnaire;
+
+namespace ModLocaux
+{
+    /// <summary>
+    /// Holds no members.
+    /// </summary>
+    internal class clsUtilsModLocaux
+	{
+	}
+}
