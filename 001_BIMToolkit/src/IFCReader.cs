@@ -411,11 +411,11 @@ namespace BIM_Toolkit
         private Mesh ReadMesh(byte[] va_I_mesh, XbimMatrix3D? va_I_Transform = null)
         {
             var l_Mesh = new Mesh();
-            l_Mesh.rep_type = Mesh.RepType._1;
+            l_Mesh.rep_type = Mesh.RepType.DOUBLE;
             l_Mesh.vertices.Add(new Vertex());
             l_Mesh.vertices.Add(new Vertex());
-            l_Mesh.vertices[0].type = Vertex.Type._0;
-            l_Mesh.vertices[1].type = Vertex.Type._1;
+            l_Mesh.vertices[0].type = Vertex.Type.POSITION;
+            l_Mesh.vertices[1].type = Vertex.Type.NORMAL;
 
             l_Mesh.geometries.Add(new cysario.desc.core.Geometry());
             l_Mesh.geometries[0].name = "1";

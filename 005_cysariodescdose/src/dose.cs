@@ -22,7 +22,7 @@ namespace cysario.desc.dose
     private string _material_path = "";
     private string _isotope_file_name = "";
     private string _narmer_root = "";
-    private readonly List<global::pgObject> _geometries = new List<global::pgObject>();
+    private readonly List<global::cysario.desc.dose.pgObject> _geometries = new List<global::cysario.desc.dose.pgObject>();
     private readonly List<global::cysario.desc.dose.Activity> _activities = new List<global::cysario.desc.dose.Activity>();
     private readonly List<global::cysario.desc.dose.SourceMesh> _source_meshes = new List<global::cysario.desc.dose.SourceMesh>();
     private readonly List<global::cysario.desc.dose.Source> _sources = new List<global::cysario.desc.dose.Source>();
@@ -70,7 +70,7 @@ namespace cysario.desc.dose
     /// constructor created, so the list is never null and never replaced.
     /// </summary>
     [ProtoMember(5, Name = @"geometries", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public List<global::pgObject> geometries
+    public List<global::cysario.desc.dose.pgObject> geometries
     {
       get { return _geometries; }
     }
