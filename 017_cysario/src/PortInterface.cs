@@ -152,10 +152,15 @@ public class PortInterface : IDisposable {
     return ret;
   }
 
-  public int getType() {
-    int ret = rtt_interfacePINVOKE.PortInterface_getType(swigCPtr);
+  public PortInterface.PortType getType() {
+    PortInterface.PortType ret = (PortInterface.PortType)rtt_interfacePINVOKE.PortInterface_getType(swigCPtr);
     if (rtt_interfacePINVOKE.SWIGPendingException.Pending) throw rtt_interfacePINVOKE.SWIGPendingException.Retrieve();
     return ret;
+  }
+
+  public enum PortType {
+    ReadPort,
+    WritePort
   }
 
 }

@@ -20,7 +20,7 @@ public class rtt_interface {
     return ret;
   }
 
-  public static Logger log(LoggerLevel ll) {
+  public static Logger log(Logger.LogLevel ll) {
     Logger ret = new Logger(rtt_interfacePINVOKE.log__SWIG_1((int)ll), false);
     if (rtt_interfacePINVOKE.SWIGPendingException.Pending) throw rtt_interfacePINVOKE.SWIGPendingException.Retrieve();
     return ret;
