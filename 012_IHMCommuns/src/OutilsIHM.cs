@@ -163,42 +163,42 @@ namespace IHM_Communs
             // Le controle doit il être vérifié ?
             if (vl_T_CtrlType == typeof(TextBox))
             {
-                if (vl_T_TagControle.Obligatoire == Global.eTypeControle.CONTROLE_OBLIGATOIRE && va_I_Control.Text == string.Empty)
+                if (vl_T_TagControle.Obligatoire == Global.eTypeControle.OBLIGATOIRE && va_I_Control.Text == string.Empty)
                 {
                     vl_B_Result = false;
                 }
             }
             else if (vl_T_CtrlType == typeof(ComboBox))
             {
-                if (vl_T_TagControle.Obligatoire == Global.eTypeControle.CONTROLE_OBLIGATOIRE && ((ComboBox)va_I_Control).SelectedIndex == -1)
+                if (vl_T_TagControle.Obligatoire == Global.eTypeControle.OBLIGATOIRE && ((ComboBox)va_I_Control).SelectedIndex == -1)
                 {
                     vl_B_Result = false;
                 }
             }
             else if (vl_T_CtrlType == typeof(MaskedTextBox))
             {
-                if (vl_T_TagControle.Obligatoire == Global.eTypeControle.CONTROLE_OBLIGATOIRE && va_I_Control.Text == string.Empty)
+                if (vl_T_TagControle.Obligatoire == Global.eTypeControle.OBLIGATOIRE && va_I_Control.Text == string.Empty)
                 {
                     vl_B_Result = false;
                 }
             }
             else if (vl_T_CtrlType == typeof(RichTextBox))
             {
-                if (vl_T_TagControle.Obligatoire == Global.eTypeControle.CONTROLE_OBLIGATOIRE && va_I_Control.Text == string.Empty)
+                if (vl_T_TagControle.Obligatoire == Global.eTypeControle.OBLIGATOIRE && va_I_Control.Text == string.Empty)
                 {
                     vl_B_Result = false;
                 }
             }
             else if (vl_T_CtrlType == typeof(SpinEdit))
             {
-                if (vl_T_TagControle.Obligatoire == Global.eTypeControle.CONTROLE_OBLIGATOIRE && va_I_Control.Text == string.Empty)
+                if (vl_T_TagControle.Obligatoire == Global.eTypeControle.OBLIGATOIRE && va_I_Control.Text == string.Empty)
                 {
                     vl_B_Result = false;
                 }
             }
             else if (vl_T_CtrlType == typeof(LookUpEdit))
             {
-                if (vl_T_TagControle.Obligatoire == Global.eTypeControle.CONTROLE_OBLIGATOIRE)
+                if (vl_T_TagControle.Obligatoire == Global.eTypeControle.OBLIGATOIRE)
                 {
                     switch (((LookUpEdit)va_I_Control).EditValue)
                     {
@@ -220,7 +220,7 @@ namespace IHM_Communs
             }
             else if (vl_T_CtrlType == typeof(GridLookUpEdit))
             {
-                if (vl_T_TagControle.Obligatoire == Global.eTypeControle.CONTROLE_OBLIGATOIRE)
+                if (vl_T_TagControle.Obligatoire == Global.eTypeControle.OBLIGATOIRE)
                 {
                     switch (((GridLookUpEdit)va_I_Control).EditValue)
                     {
@@ -238,14 +238,14 @@ namespace IHM_Communs
             }
             else if (vl_T_CtrlType == typeof(TextEdit))
             {
-                if (vl_T_TagControle.Obligatoire == Global.eTypeControle.CONTROLE_OBLIGATOIRE && va_I_Control.Text == string.Empty)
+                if (vl_T_TagControle.Obligatoire == Global.eTypeControle.OBLIGATOIRE && va_I_Control.Text == string.Empty)
                 {
                     vl_B_Result = false;
                 }
             }
             else if (vl_T_CtrlType == typeof(DateEdit))
             {
-                if (vl_T_TagControle.Obligatoire == Global.eTypeControle.CONTROLE_OBLIGATOIRE && ((DateEdit)va_I_Control).EditValue == null)
+                if (vl_T_TagControle.Obligatoire == Global.eTypeControle.OBLIGATOIRE && ((DateEdit)va_I_Control).EditValue == null)
                 {
                     vl_B_Result = false;
                 }

@@ -218,13 +218,13 @@ namespace ModLocaux
 
         private void DefinirControleObligatoire()
         {
-            speLongueur.Tag = new IHM_Communs.Cyretor_Tag(Communs.Global.eTypeControle.Texte, lblLongueur.Text);
-            speLargeur.Tag = new IHM_Communs.Cyretor_Tag(Communs.Global.eTypeControle.Texte, lblLargeur.Text);
-            speHauteur.Tag = new IHM_Communs.Cyretor_Tag(Communs.Global.eTypeControle.Texte, lblHauteur.Text);
-            speSurfaceSol.Tag = new IHM_Communs.Cyretor_Tag(Communs.Global.eTypeControle.Texte, lblSurfaceSol.Text);
-            spePerimetre.Tag = new IHM_Communs.Cyretor_Tag(Communs.Global.eTypeControle.Texte, lblPerimetre.Text);
-            speSurfacePlafond.Tag = new IHM_Communs.Cyretor_Tag(Communs.Global.eTypeControle.Texte, lblSurfacePlafond.Text);
-            speEpaisseurPlancher.Tag = new IHM_Communs.Cyretor_Tag(Communs.Global.eTypeControle.Texte, lblEpaisseur.Text);
+            speLongueur.Tag = new IHM_Communs.Cyretor_Tag(Communs.Global.eTypeControle.OBLIGATOIRE, lblLongueur.Text);
+            speLargeur.Tag = new IHM_Communs.Cyretor_Tag(Communs.Global.eTypeControle.OBLIGATOIRE, lblLargeur.Text);
+            speHauteur.Tag = new IHM_Communs.Cyretor_Tag(Communs.Global.eTypeControle.OBLIGATOIRE, lblHauteur.Text);
+            speSurfaceSol.Tag = new IHM_Communs.Cyretor_Tag(Communs.Global.eTypeControle.OBLIGATOIRE, lblSurfaceSol.Text);
+            spePerimetre.Tag = new IHM_Communs.Cyretor_Tag(Communs.Global.eTypeControle.OBLIGATOIRE, lblPerimetre.Text);
+            speSurfacePlafond.Tag = new IHM_Communs.Cyretor_Tag(Communs.Global.eTypeControle.OBLIGATOIRE, lblSurfacePlafond.Text);
+            speEpaisseurPlancher.Tag = new IHM_Communs.Cyretor_Tag(Communs.Global.eTypeControle.OBLIGATOIRE, lblEpaisseur.Text);
         }
 
         private bool VerifieControleObligatoire()

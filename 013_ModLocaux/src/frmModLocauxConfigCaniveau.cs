@@ -53,10 +53,10 @@ namespace ModLocaux
 
         private void DefinirControleObligatoire()
         {
-            speLongueur.Tag = new Cyretor_Tag(Global.eTypeControle.edit, lblLongueur.Text);
-            speLargeur.Tag = new Cyretor_Tag(Global.eTypeControle.edit, lblLargeur.Text);
-            speProfondeur.Tag = new Cyretor_Tag(Global.eTypeControle.edit, lblProfondeur.Text);
-            txtNom.Tag = new Cyretor_Tag(Global.eTypeControle.edit, lblNom.Text);
+            speLongueur.Tag = new Cyretor_Tag(Global.eTypeControle.OBLIGATOIRE, lblLongueur.Text);
+            speLargeur.Tag = new Cyretor_Tag(Global.eTypeControle.OBLIGATOIRE, lblLargeur.Text);
+            speProfondeur.Tag = new Cyretor_Tag(Global.eTypeControle.OBLIGATOIRE, lblProfondeur.Text);
+            txtNom.Tag = new Cyretor_Tag(Global.eTypeControle.OBLIGATOIRE, lblNom.Text);
         }
 
         /// <summary>

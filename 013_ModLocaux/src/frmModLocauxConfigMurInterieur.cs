@@ -53,9 +53,9 @@ namespace ModLocaux
 
         private void DefinirControleObligatoire()
         {
-            speLongueur.Tag = new Cyretor_Tag(Global.eTypeControle.edit, lblLongueur.Text);
-            speHauteur.Tag = new Cyretor_Tag(Global.eTypeControle.edit, lblHauteur.Text);
-            speEpaisseur.Tag = new Cyretor_Tag(Global.eTypeControle.edit, lblEpaisseur.Text);
+            speLongueur.Tag = new Cyretor_Tag(Global.eTypeControle.OBLIGATOIRE, lblLongueur.Text);
+            speHauteur.Tag = new Cyretor_Tag(Global.eTypeControle.OBLIGATOIRE, lblHauteur.Text);
+            speEpaisseur.Tag = new Cyretor_Tag(Global.eTypeControle.OBLIGATOIRE, lblEpaisseur.Text);
         }
 
         /// <summary>

@@ -1,4 +1,4 @@
-using Communs.Global;
+using static Communs.Global;
 using DevExpress.XtraEditors;
 using System;
 using System.Windows.Forms;

@@ -1,4 +1,4 @@
-using Communs.Global;
+using static Communs.Global;
 using DevExpress.XtraDiagram;
 using System;
 using System.Windows.Forms;

@@ -127,8 +127,8 @@ namespace ModLocaux
         {
             // These tags match the rectangular layout, which needs both fields, because no
             // selection event runs for the initial rectangular choice.
-            speLongueur.Tag = new Cyretor_Tag(Communs.Global.eTypeControle.eNumerique, this.lblLongueur.Text);
-            speLargeur.Tag = new Cyretor_Tag(Communs.Global.eTypeControle.eNumerique, this.lblLargeur.Text);
+            speLongueur.Tag = new Cyretor_Tag(Communs.Global.eTypeControle.OBLIGATOIRE, this.lblLongueur.Text);
+            speLargeur.Tag = new Cyretor_Tag(Communs.Global.eTypeControle.OBLIGATOIRE, this.lblLargeur.Text);
         }
 
         /// <summary>
@@ -187,8 +187,8 @@ namespace ModLocaux
                 speLongueur.Visible = true;
                 // The tags are rebuilt after the captions change so that validation messages use
                 // the caption currently shown.
-                speLongueur.Tag = new Cyretor_Tag(Communs.Global.eTypeControle.eNumerique, this.lblLongueur.Text);
-                speLargeur.Tag = new Cyretor_Tag(Communs.Global.eTypeControle.eNumerique, this.lblLargeur.Text);
+                speLongueur.Tag = new Cyretor_Tag(Communs.Global.eTypeControle.OBLIGATOIRE, this.lblLongueur.Text);
+                speLargeur.Tag = new Cyretor_Tag(Communs.Global.eTypeControle.OBLIGATOIRE, this.lblLargeur.Text);
             }
             else if (va_I_TypeTremie == 1) 
             {
@@ -198,8 +198,8 @@ namespace ModLocaux
                 // Hiding the length field also zeroes it and drops its mandatory check, so
                 // validation cannot fail on a field the user cannot see.
                 speLongueur.Value = 0;
-                speLongueur.Tag = new Cyretor_Tag(Communs.Global.eTypeControle.eNoControle, this.lblLongueur.Text);
-                speLargeur.Tag = new Cyretor_Tag(Communs.Global.eTypeControle.eNumerique, this.lblLargeur.Text);
+                speLongueur.Tag = new Cyretor_Tag(Communs.Global.eTypeControle.JAMAIS, this.lblLongueur.Text);
+                speLargeur.Tag = new Cyretor_Tag(Communs.Global.eTypeControle.OBLIGATOIRE, this.lblLargeur.Text);
             }
             else if (va_I_TypeTremie == 2) 
             {
@@ -207,8 +207,8 @@ namespace ModLocaux
                 lblLongueur.Text = "Hauteur (m) :";
                 lblLongueur.Visible = true;
                 speLongueur.Visible = true;
-                speLongueur.Tag = new Cyretor_Tag(Communs.Global.eTypeControle.eNumerique, this.lblLongueur.Text);
-                speLargeur.Tag = new Cyretor_Tag(Communs.Global.eTypeControle.eNumerique, this.lblLargeur.Text);
+                speLongueur.Tag = new Cyretor_Tag(Communs.Global.eTypeControle.OBLIGATOIRE, this.lblLongueur.Text);
+                speLargeur.Tag = new Cyretor_Tag(Communs.Global.eTypeControle.OBLIGATOIRE, this.lblLargeur.Text);
             }
         }
 

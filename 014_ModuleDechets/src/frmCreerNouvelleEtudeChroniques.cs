@@ -1,5 +1,5 @@
 using Communs;
-using Communs.Global;
+using static Communs.Global;
 using Dictionnaire;
 using Donnees;
 using System;

@@ -425,9 +425,9 @@ namespace ModuleDechets
         private void DefinirControleObligatoireRegleDefaut()
         {
             // tags spécifiques pour tests de bon remplissage avant enregistrement
-            this.lookUpEmballageDefaut.Tag = new IHM_Communs.Cyretor_Tag(Communs.Global.eTypeControle.obligatoire, this.lblEmballageDefaut.Text.TrimEnd(':') + " de la règle par défaut ");
+            this.lookUpEmballageDefaut.Tag = new IHM_Communs.Cyretor_Tag(Communs.Global.eTypeControle.OBLIGATOIRE, this.lblEmballageDefaut.Text.TrimEnd(':') + " de la règle par défaut ");
 
-            this.lookUpIDTDefaut.Tag = new IHM_Communs.Cyretor_Tag(Communs.Global.eTypeControle.obligatoire, this.lblIDTDefaut.Text.TrimEnd(':') + " de la règle par défaut ");
+            this.lookUpIDTDefaut.Tag = new IHM_Communs.Cyretor_Tag(Communs.Global.eTypeControle.OBLIGATOIRE, this.lblIDTDefaut.Text.TrimEnd(':') + " de la règle par défaut ");
         }
 
         /// <summary>

@@ -31,7 +31,7 @@ namespace ModuleDechets
 
         private void DefinirControleObligatoire()
         {
-            grdLookUpAffairesPhases.Tag = new Cyretor_Tag(Global.eTypeControle.eControleObligatoire, "Affaire ou Phase");
+            grdLookUpAffairesPhases.Tag = new Cyretor_Tag(Global.eTypeControle.OBLIGATOIRE, "Affaire ou Phase");
         }
 
         private Boolean VerifieControleObligatoire()

@@ -35,8 +35,8 @@ namespace ModuleDechets
 
         private void DefinirControleObligatoire()
         {
-            grdLookUpNature.Tag = new Cyretor_Tag(Global.eTypeControle.eControleObligatoire, lblNature.Text);
-            grdLookUpSousNature.Tag = new Cyretor_Tag(Global.eTypeControle.eControleObligatoire, lblSousNature.Text);
+            grdLookUpNature.Tag = new Cyretor_Tag(Global.eTypeControle.OBLIGATOIRE, lblNature.Text);
+            grdLookUpSousNature.Tag = new Cyretor_Tag(Global.eTypeControle.OBLIGATOIRE, lblSousNature.Text);
         }
 
         private Boolean VerifieControleObligatoire()
