@@ -58,6 +58,7 @@ namespace BIM_Toolkit
         public IFCReader(string va_I_ifcFilename)
         {
             this.vc_IFCFilename = va_I_ifcFilename;
+            XbimLogging.LoggerFactory.AddProvider(vc_XbimLoggerProvider);
         }
 
         public bool XbimErrorFound
