@@ -101,9 +101,9 @@ namespace IHM_Communs
                 //to see in outlook client immediatly 
                 //---------------
                 message.Headers.Add(new Header("X-Unsent", "1")); // flags the message as unsent so it opens as a form.
-                // Replaces the header set by ToMessageBody with the value multipart/mixed, even
-                // when the body built has no attachments.
-                message.Headers.Add(new Header("Content-Type", "multipart/mixed")); // Force the content type to be multipart/mixed
+                // Wraps the body built by ToMessageBody in multipart/mixed, even when it has no
+                // attachments.
+                message.Body = message.Body as Multipart ?? new Multipart("mixed") { message.Body }; // Force the content type to be multipart/mixed
                 string tempFilePath = Path.Combine(Path.GetTempPath(), $"{Guid.NewGuid()}.eml");
                 //--------------
 

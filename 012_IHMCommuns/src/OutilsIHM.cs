@@ -294,6 +294,17 @@ namespace IHM_Communs
         }
 
         /// <summary>
+        /// Affiche et active un contrôle et ses enfants
+        /// </summary>
+        /// <param name="va_I_Control">Contrôle à afficher</param>
+        private static void AfficheControle(Control va_I_Control)
+        {
+            va_I_Control.Visible = true;
+            va_I_Control.Enabled = true;
+            AfficheControles(va_I_Control.Controls);
+        }
+
+        /// <summary>
         /// Mise en forme du composant lookupedit
         /// </summary>
         /// <param name="va_I_RepoLookUpEdit"></param>

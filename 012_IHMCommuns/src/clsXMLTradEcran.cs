@@ -1,6 +1,7 @@
 using Communs;
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data;
 using System.IO;
 using System.Text;
@@ -119,6 +120,55 @@ namespace IHM_Communs
         public static void SetIcone(Form va_I_Ecran)
         {
             va_I_Ecran.Icon = OutilsIHM.vf_IconesDisponible[Global.vg_IndexIcone];
+        }
+
+        /// <summary>
+        /// Applique les libellés du fichier de traduction aux contrôles, menus et à l'écran lui-même
+        /// </summary>
+        /// <param name="va_I_Ecran"></param>
+        /// <param name="va_I_BravanixResx"></param>
+        private static void AppliqueCustomisation(ContainerControl va_I_Ecran, clsBravanixResx va_I_BravanixResx)
+        {
+            List<ToolStripMenuItem> vf_ListeMenus = new List<ToolStripMenuItem>();
+            RechercherToolStripMenuItemFromContextMenuStrip(va_I_Ecran.Controls, ref vf_ListeMenus);
+            if (va_I_Ecran is Form vf_Form)
+            {
+                RechercherToolStripMenuItemFromFormContextMenuStrip(vf_Form, ref vf_ListeMenus);
+            }
+
+            foreach (Data vf_Data in va_I_BravanixResx.Infos)
+            {
+                // Une entrée sans nom de contrôle vaut pour tous les contrôles de son type.
+                List<Control> vf_ListeControles = new List<Control>();
+                List<object> vf_Cibles = new List<object>();
+                if (vf_Data.Ctrl == va_I_Ecran.Name)
+                {
+                    vf_ListeControles.Add(va_I_Ecran);
+                }
+                else if (vf_Data.Ctrl == string.Empty)
+                {
+                    RechercherControleParType(va_I_Ecran.Controls, ref vf_ListeControles, vf_Data.TypeCtrl);
+                }
+                else
+                {
+                    RechercherControleDsEcran(va_I_Ecran.Controls, ref vf_ListeControles, vf_Data.Ctrl);
+                    vf_Cibles.AddRange(vf_ListeMenus.FindAll(x => x.Name == vf_Data.Ctrl));
+                }
+
+                vf_Cibles.AddRange(vf_ListeControles);
+                foreach (object vf_Cible in vf_Cibles)
+                {
+                    PropertyDescriptor vf_Propriete = TypeDescriptor.GetProperties(vf_Cible)[vf_Data.Property];
+                    if (vf_Propriete != null && !vf_Propriete.IsReadOnly)
+                    {
+                        vf_Propriete.SetValue(vf_Cible, vf_Propriete.Converter.ConvertFromInvariantString(vf_Data.Text._value));
+                    }
+                    if (vf_Cible is Control vf_Controle && int.TryParse(vf_Data.TabIndex, out int vf_TabIndex))
+                    {
+                        vf_Controle.TabIndex = vf_TabIndex;
+                    }
+                }
+            }
         }
 
         /// <summary>

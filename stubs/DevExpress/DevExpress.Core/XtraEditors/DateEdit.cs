@@ -1,0 +1,24 @@
+// Stand-in for DevExpress built on Windows Forms: a date editor whose value is a DateTime (null when empty).
+using System;
+using System.Globalization;
+
+namespace DevExpress.XtraEditors
+{
+    public class DateEdit : TextEdit
+    {
+        protected override bool Convertir(string texte, out object valeur)
+        {
+            valeur = null;
+            if (texte.Trim().Length == 0)
+            {
+                return true;
+            }
+            bool ok = DateTime.TryParse(texte, CultureInfo.CurrentCulture, DateTimeStyles.None, out DateTime date);
+            valeur = date;
+            return ok;
+        }
+
+        protected override string Formater(object valeur) =>
+            valeur is DateTime date ? date.ToString("d", CultureInfo.CurrentCulture) : string.Empty;
+    }
+}

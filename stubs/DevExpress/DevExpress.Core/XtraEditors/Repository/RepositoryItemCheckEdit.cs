@@ -1,0 +1,15 @@
+// Stand-in for DevExpress built on Windows Forms: a check box editor and the texts it shows for its two states.
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItemCheckEdit : RepositoryItem
+    {
+        public override string EditorTypeName => "CheckEdit";
+
+        public string DisplayValueChecked { get; set; }
+        public string DisplayValueUnchecked { get; set; }
+
+        internal override string GetDisplayText(object value) =>
+            value is bool coche ? (coche ? DisplayValueChecked ?? bool.TrueString : DisplayValueUnchecked ?? bool.FalseString)
+                                : base.GetDisplayText(value);
+    }
+}

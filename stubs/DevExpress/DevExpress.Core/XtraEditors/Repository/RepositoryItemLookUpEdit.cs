@@ -1,0 +1,63 @@
+// Stand-in for DevExpress built on Windows Forms: settings of the lookup editors (data source, value and display members).
+using System.Collections;
+using System.ComponentModel;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public abstract class RepositoryItemLookUpEditBase : RepositoryItem
+    {
+        private object _dataSource;
+        private string _valueMember;
+        private string _displayMember;
+
+        public object DataSource
+        {
+            get => _dataSource;
+            set { _dataSource = value; OnChanged(); }
+        }
+
+        public string ValueMember
+        {
+            get => _valueMember;
+            set { _valueMember = value; OnChanged(); }
+        }
+
+        public string DisplayMember
+        {
+            get => _displayMember;
+            set { _displayMember = value; OnChanged(); }
+        }
+
+        internal override string GetDisplayText(object value)
+        {
+            if (ListBindingHelper.GetList(DataSource) is IList liste && value != null)
+            {
+                PropertyDescriptorCollection proprietes = ListBindingHelper.GetListItemProperties(liste);
+                PropertyDescriptor valeur = proprietes.Find(ValueMember, true);
+                PropertyDescriptor affichage = proprietes.Find(DisplayMember, true);
+                foreach (object element in liste)
+                {
+                    if (valeur != null && affichage != null && Equals(valeur.GetValue(element), value))
+                    {
+                        return base.GetDisplayText(affichage.GetValue(element));
+                    }
+                }
+            }
+            return base.GetDisplayText(value);
+        }
+    }
+
+    public class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase
+    {
+        public override string EditorTypeName => "LookUpEdit";
+
+        public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
+    }
+
+    public class RepositoryItemGridLookUpEdit : RepositoryItemLookUpEditBase
+    {
+        public override string EditorTypeName => "GridLookUpEdit";
+    }
+}

@@ -1,0 +1,108 @@
+// Stand-in for DevExpress built on Windows Forms: the grid's navigator bar (move, add, remove, edit buttons
+// acting on the main view's focused row).
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Base;
+
+namespace DevExpress.XtraGrid
+{
+    public class GridControlNavigator : FlowLayoutPanel
+    {
+        internal GridControlNavigator(GridControl grid)
+        {
+            Height = 28;
+            Buttons = new NavigatorButtons(this, grid);
+        }
+
+        public NavigatorButtons Buttons { get; }
+    }
+
+    public class NavigatorButtons
+    {
+        private object _imageList;
+
+        internal NavigatorButtons(GridControlNavigator barre, GridControl grid)
+        {
+            NavigatorButton Bouton(string action, string texte) => new NavigatorButton(this, barre, texte, () => (grid.MainView as ColumnView)?.Naviguer(action));
+            First = Bouton("First", "|<");
+            PrevPage = Bouton("PrevPage", "<<");
+            Prev = Bouton("Prev", "<");
+            Next = Bouton("Next", ">");
+            NextPage = Bouton("NextPage", ">>");
+            Last = Bouton("Last", ">|");
+            Append = Bouton("Append", "+");
+            Remove = Bouton("Remove", "-");
+            Edit = Bouton("Edit", "...");
+            EndEdit = Bouton("EndEdit", "OK");
+            CancelEdit = Bouton("CancelEdit", "X");
+        }
+
+        public NavigatorButton First { get; }
+        public NavigatorButton PrevPage { get; }
+        public NavigatorButton Prev { get; }
+        public NavigatorButton Next { get; }
+        public NavigatorButton NextPage { get; }
+        public NavigatorButton Last { get; }
+        public NavigatorButton Append { get; }
+        public NavigatorButton Remove { get; }
+        public NavigatorButton Edit { get; }
+        public NavigatorButton EndEdit { get; }
+        public NavigatorButton CancelEdit { get; }
+
+        /// <summary>Images of the buttons (an ImageList), picked by each button's ImageIndex.</summary>
+        public object ImageList
+        {
+            get => _imageList;
+            set
+            {
+                _imageList = value;
+                foreach (NavigatorButton bouton in new[] { First, PrevPage, Prev, Next, NextPage, Last, Append, Remove, Edit, EndEdit, CancelEdit })
+                {
+                    bouton.ImageIndex = bouton.ImageIndex;
+                }
+            }
+        }
+    }
+
+    public class NavigatorButton
+    {
+        private readonly NavigatorButtons _boutons;
+        private readonly Button _bouton;
+        private readonly string _texte;
+        private bool _visible = true;
+        private int _imageIndex = -1;
+
+        internal NavigatorButton(NavigatorButtons boutons, GridControlNavigator barre, string texte, System.Action action)
+        {
+            _boutons = boutons;
+            _texte = texte;
+            _bouton = new Button { Text = texte, Width = 32, Height = 22, Margin = new Padding(1) };
+            _bouton.Click += (s, e) => action();
+            barre.Controls.Add(_bouton);
+        }
+
+        public bool Visible
+        {
+            get => _visible;
+            set { _visible = value; _bouton.Visible = value; }
+        }
+
+        public bool Enabled
+        {
+            get => _bouton.Enabled;
+            set => _bouton.Enabled = value;
+        }
+
+        public int ImageIndex
+        {
+            get => _imageIndex;
+            set
+            {
+                _imageIndex = value;
+                var images = _boutons.ImageList as ImageList;
+                bool avecImage = images != null && value >= 0 && value < images.Images.Count;
+                _bouton.Image = avecImage ? images.Images[value] : null;
+                _bouton.Text = avecImage ? string.Empty : _texte;
+            }
+        }
+    }
+}

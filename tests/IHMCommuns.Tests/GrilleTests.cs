@@ -1,0 +1,105 @@
+using System.Data;
+using System.IO;
+using System.Linq;
+using ClosedXML.Excel;
+using DevExpress.Export;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using IHM_Communs;
+using Xunit;
+
+namespace IHMCommuns.Tests
+{
+    public class GrilleTests
+    {
+        private static GridControl Grille(out GridView va_O_Vue, out DataTable va_O_Colis)
+        {
+            va_O_Colis = new DataTable("Colis");
+            va_O_Colis.Columns.Add("id", typeof(int));
+            va_O_Colis.Columns.Add("nom", typeof(string));
+            va_O_Colis.Columns.Add("masse", typeof(double));
+            va_O_Colis.Columns.Add("conforme", typeof(bool));
+            va_O_Colis.Rows.Add(1, "Fût", 212.5, true);
+            va_O_Colis.Rows.Add(2, "Caisson", 1830.0, false);
+            va_O_Colis.Rows.Add(3, "Big bag", 640.25, true);
+            va_O_Vue = new GridView { Name = "gridViewColis" };
+            var vl_Grille = new GridControl { Name = "grdColis", MainView = va_O_Vue };
+            vl_Grille.DataSource = va_O_Colis;
+            return vl_Grille;
+        }
+
+        private static string Repertoire() =>
+            Path.Combine(Path.GetTempPath(), "ihm_" + System.Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+
+        [Fact]
+        public void ExportExcelDeLaGrilleRelu()
+        {
+            using (GridControl vl_Grille = Grille(out GridView vl_Vue, out _))
+            {
+                var vl_Coche = new RepositoryItemCheckEdit { Name = "repoConforme", DisplayValueChecked = "V", DisplayValueUnchecked = "F" };
+                vl_Grille.RepositoryItems.Add(vl_Coche);
+                vl_Vue.Columns.First(c => c.FieldName == "conforme").ColumnEdit = vl_Coche;
+                vl_Vue.Columns.First(c => c.FieldName == "nom").Caption = "Désignation";
+                string vl_Rep = Repertoire();
+                Directory.CreateDirectory(vl_Rep);
+
+                string vl_Fichier = OutilsIHM.ExportExcelGrille(vl_Grille, "Colis", vl_Rep, false, ExportType.DataAware, false);
+
+                Assert.Equal(vl_Rep + "Colis.xlsx", vl_Fichier);
+                using (var vl_Classeur = new XLWorkbook(vl_Fichier))
+                {
+                    IXLWorksheet vl_Feuille = vl_Classeur.Worksheet(1);
+                    Assert.Equal(new[] { "id", "Désignation", "masse", "conforme" }, vl_Feuille.Row(1).CellsUsed().Select(c => c.GetString()));
+                    Assert.Equal(1830.0, vl_Feuille.Cell(3, 3).GetDouble());
+                    Assert.Equal("Big bag", vl_Feuille.Cell(4, 2).GetString());
+                    Assert.Equal(new[] { "Oui", "Non", "Oui" }, Enumerable.Range(2, 3).Select(r => vl_Feuille.Cell(r, 4).GetString()));
+                }
+                Assert.Equal(("V", "F"), (vl_Coche.DisplayValueChecked, vl_Coche.DisplayValueUnchecked));
+            }
+        }
+
+        [Fact]
+        public void DispositionDesColonnesSauveeEtRestauree()
+        {
+            using (GridControl vl_Grille = Grille(out GridView vl_Vue, out _))
+            {
+                GridColumn vl_Nom = vl_Vue.Columns.First(c => c.FieldName == "nom");
+                GridColumn vl_Masse = vl_Vue.Columns.First(c => c.FieldName == "masse");
+                vl_Nom.Width = 180;
+                vl_Nom.VisibleIndex = 0;
+                vl_Vue.Columns.First(c => c.FieldName == "id").VisibleIndex = 1;
+                vl_Masse.Visible = false;
+                string vl_Fichier = Path.Combine(Repertoire(), "layout", "grdColis.xml");
+
+                OutilsIHM.SaveLayoutToXml(vl_Vue, vl_Fichier);
+                vl_Nom.Width = 60;
+                vl_Nom.VisibleIndex = 3;
+                vl_Masse.Visible = true;
+
+                Assert.True(OutilsIHM.RestoreLayoutFromXml(vl_Vue, vl_Fichier));
+                Assert.Equal(180, vl_Nom.Width);
+                Assert.False(vl_Masse.Visible);
+                Assert.Equal(new[] { "nom", "id", "conforme" }, vl_Vue.Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).Select(c => c.FieldName));
+                Assert.False(OutilsIHM.RestoreLayoutFromXml(vl_Vue, vl_Fichier + ".absent"));
+            }
+        }
+
+        [Fact]
+        public void LigneSelectionneeParSonIndexDansLaSource()
+        {
+            using (GridControl vl_Grille = Grille(out GridView vl_Vue, out DataTable vl_Colis))
+            {
+                // Sorted by name, the view shows the rows in another order than the table.
+                vl_Colis.DefaultView.Sort = "nom";
+
+                OutilsIHM.SelectRowByRowIndex(0, vl_Vue);
+
+                Assert.Equal(2, vl_Vue.FocusedRowHandle);
+                Assert.Equal(0, OutilsIHM.GetSelectedRowIndex(vl_Vue));
+                Assert.Same(vl_Colis.Rows[0], OutilsIHM.GetCurrentDataRow(vl_Vue));
+            }
+        }
+    }
+}
