@@ -1,0 +1,34 @@
+namespace evdarex {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// A topological vertex.
+/// </summary>
+public class ModelData_Vertex : ModelData_Shape {
+  private HandleRef swigCPtr;
+
+  public ModelData_Vertex(IntPtr cPtr, bool cMemoryOwn) : base(EvdaRexCorePINVOKE.evdarex_ModelData_Vertex_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(ModelData_Vertex obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  protected override void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          EvdaRexCorePINVOKE.delete_evdarex_ModelData_Vertex(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      base.Dispose(disposing);
+    }
+  }
+}
+
+}
