@@ -93,6 +93,17 @@ class rtt_interface_cysario_container_typePINVOKE {
   [global::System.Runtime.InteropServices.DllImport("rtt_interface_cysario_container_type", EntryPoint="delete_vector_displacement_string")]
   public static extern void delete_vector_displacement_string(global::System.Runtime.InteropServices.HandleRef jarg1);
 
+  [global::System.Runtime.InteropServices.DllImport("rtt_interface_cysario_container_type", EntryPoint="new_vector_displacement_string")]
+  public static extern global::System.IntPtr new_vector_displacement_string();
+
+  [global::System.Runtime.InteropServices.DllImport("rtt_interface_cysario_container_type", EntryPoint="vector_displacement_string_Add")]
+  public static extern void vector_displacement_string_Add(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("rtt_interface_cysario_container_type", EntryPoint="vector_displacement_string_size")]
+  public static extern int vector_displacement_string_size(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("rtt_interface_cysario_container_type", EntryPoint="vector_displacement_string_getitem")]
+  public static extern global::System.IntPtr vector_displacement_string_getitem(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
 }
 
 }

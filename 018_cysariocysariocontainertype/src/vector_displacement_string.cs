@@ -32,6 +32,30 @@ public class vector_displacement_string : IDisposable {
       GC.SuppressFinalize(this);
     }
   }
+
+  public vector_displacement_string() : this(rtt_interface_cysario_container_typePINVOKE.new_vector_displacement_string(), true) {
+  }
+
+  public void Add(displacement_string x) {
+    rtt_interface_cysario_container_typePINVOKE.vector_displacement_string_Add(swigCPtr, displacement_string.getCPtr(x));
+    if (rtt_interface_cysario_container_typePINVOKE.SWIGPendingException.Pending) throw rtt_interface_cysario_container_typePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public int Count {
+    get {
+      int ret = rtt_interface_cysario_container_typePINVOKE.vector_displacement_string_size(swigCPtr);
+      if (rtt_interface_cysario_container_typePINVOKE.SWIGPendingException.Pending) throw rtt_interface_cysario_container_typePINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  public displacement_string this[int index] {
+    get {
+      displacement_string ret = new displacement_string(rtt_interface_cysario_container_typePINVOKE.vector_displacement_string_getitem(swigCPtr, index), false);
+      if (rtt_interface_cysario_container_typePINVOKE.SWIGPendingException.Pending) throw rtt_interface_cysario_container_typePINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
 }
 
 }

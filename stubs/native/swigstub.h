@@ -10,7 +10,7 @@
 #define EXPORT __attribute__((visibility("default")))
 
 typedef struct R R;
-enum { V_NONE, V_INT, V_DBL, V_REC, V_STR };
+enum { V_NONE, V_INT, V_DBL, V_REC, V_STR, V_BUF };   /* V_BUF: i bytes at s */
 typedef struct { int k; long long i; double d; R *p; char *s; } V;
 typedef struct { char *key; V v; } Prop;
 typedef struct { char *key; int n; V *it; } List;
@@ -22,6 +22,7 @@ static V vi(long long i) { V v = {V_INT}; v.i = i; return v; }
 static V vd(double d) { V v = {V_DBL}; v.d = d; return v; }
 static V vr(R *p) { V v = {p ? V_REC : V_NONE}; v.p = p; return v; }
 static V vs(const char *s) { V v = {s ? V_STR : V_NONE}; v.s = (char *)s; return v; }
+static V vb(const void *s, long long n) { V v = {V_BUF}; v.s = (char *)s; v.i = n; return v; }
 
 static R *r_ref(R *r) { if (r) __atomic_add_fetch(&r->refs, 1, __ATOMIC_SEQ_CST); return r; }
 static R *r_new(const char *type) { R *r = calloc(1, sizeof(R)); r->type = type; r->refs = 1; r->ident = r; return r; }
@@ -29,11 +30,12 @@ static R *r_new(const char *type) { R *r = calloc(1, sizeof(R)); r->type = type;
 static V v_copy(V v) {
   if (v.k == V_REC) r_ref(v.p);
   if (v.k == V_STR) v.s = strdup(v.s);
+  if (v.k == V_BUF) v.s = memcpy(malloc(v.i + 1), v.s, v.i);
   return v;
 }
 
 static void r_unref(R *r);
-static void v_free(V v) { if (v.k == V_REC) r_unref(v.p); if (v.k == V_STR) free(v.s); }
+static void v_free(V v) { if (v.k == V_REC) r_unref(v.p); if (v.k == V_STR || v.k == V_BUF) free(v.s); }
 
 static void r_unref(R *r) {
   if (!r || __atomic_sub_fetch(&r->refs, 1, __ATOMIC_SEQ_CST) > 0) return;

@@ -7,19 +7,24 @@ Writes C that exports every [DllImport("LIBRARY")] entry point of PINVOKE.cs, on
 swigstub.h. The class hierarchy comes from the wrapper sources beside PINVOKE.cs. Entry points that
 a HAND.c file defines are taken from it; a line '//@factory PREFIX TYPE' there makes the static
 functions named PREFIX... return a new TYPE record that keeps their arguments. The rest follow their
-names. A first HandleRef parameter named self, swigCPtr or jarg1 is the object; other parameters
-are keyed by their name less 'the' (theName: Name). new_ allocates and keeps its arguments, delete_
-releases, *_SWIGUpcast returns the pointer (*_SWIGSmartPtrUpcast a new reference to it), Cast
-checks the type, GetTypeId/TypeId agree, Set<X> is read back by <X>/Get<X> (and ref parameters),
-Add<X>/Append/Register push to a list that Size/NumberOf<X>/Element/iterators read, To<X>(target)
-copies a kept <X>, IsEqual and *Hash use the identity; anything else returns zero, as what only the
-real library computes."""
+names. A line '//@call PREFIX FUNC' makes the entry points named PREFIX<rest> return
+FUNC("<rest>", n, args), the arguments as values (a handle comes back owned). A first HandleRef
+parameter named self, swigCPtr or jarg1 is the object; other parameters are keyed by their name
+less 'the' (theName: Name), or for jarg1... by the name the wrapper passes (name: Name). new_
+allocates and keeps its arguments, delete_ releases, *_SWIGUpcast returns the pointer
+(*_SWIGSmartPtrUpcast a new reference to it), Cast checks the type, GetTypeId/TypeId agree, Set<X>
+is read back by <X>/Get<X> (and ref parameters), Add<X>/Append/Register push to a list that
+Size/NumberOf<X>/Element/iterators read, To<X>(target) copies a kept <X>, IsEqual and *Hash use the
+identity; anything else returns zero, as what only the real library computes. SWIG member
+accessors <field>_set/<field>_get keep the field; lower-case method names follow the same rules
+(getName as GetName)."""
 import glob, os, re, sys
 
 pinvoke, lib, hands = sys.argv[1], sys.argv[2], sys.argv[3:]
 
-# Class hierarchy from the wrapper sources (nested classes are named Outer_Inner, as SWIG does).
-bases = {}
+# Class hierarchy from the wrapper sources (nested classes are named Outer_Inner, as SWIG does), and
+# the names the wrappers pass to each entry point (to key parameters that SWIG names jarg1...).
+bases, passed = {}, {}
 for f in glob.glob(os.path.join(os.path.dirname(os.path.abspath(pinvoke)), '*.cs')):
     s = re.sub(r'//[^\n]*|/\*.*?\*/|"(\\.|[^"\\])*"', '', open(f, encoding='utf-8-sig').read(), flags=re.S)
     stack, depth, pending = [], 0, None
@@ -36,14 +41,23 @@ for f in glob.glob(os.path.join(os.path.dirname(os.path.abspath(pinvoke)), '*.cs
             pending = (outer + '_' if outer else '') + m.group(1)
             base = (m.group(2) or '').replace('.', '_')
             bases[pending] = outer + '_' + base if outer and outer + '_' + base in bases else base
+    for m in re.finditer(r'PINVOKE\.(\w+)\(', s):
+        depth, args, cur = 1, [], ''
+        for ch in s[m.end():]:
+            depth += (ch == '(') - (ch == ')')
+            if depth == 0 or (depth == 1 and ch == ','): args.append(cur.strip()); cur = ''
+            elif depth: cur += ch
+            if not depth: break
+        passed.setdefault(m.group(1), [re.sub(r'^\w+\.getCPtr\((\w+)\)$|^\(\w+\)\s*(\w+)$', r'\1\2', a) for a in args])
 classes = set(bases)
 bases = {k: v for k, v in bases.items() if v in classes or re.match(r'^(?!I[A-Z])[A-Z]\w*$', v)}
 
-handmade, factories = set(), []
+handmade, factories, calls = set(), [], []
 for h in hands:
     t = open(h).read()
     handmade |= set(re.findall(r'^\w[\w \t*]*?\b(\w+)\s*\([^;{]*\)\s*\{', t, re.M))
     factories += re.findall(r'^//@factory\s+(\w+)\s+(\w+)', t, re.M)
+    calls += re.findall(r'^//@call\s+(\w+)\s+(\w+)', t, re.M)
 
 CT = {'IntPtr': 'R *', 'HandleRef': 'R *', 'bool': 'int', 'int': 'int', 'uint': 'unsigned', 'long': 'long long',
       'ulong': 'unsigned long long', 'short': 'short', 'ushort': 'unsigned short', 'byte': 'unsigned char',
@@ -85,11 +99,23 @@ def verb(m, v): return m == v or (m.startswith(v) and m[len(v)].isupper())
 def body(name, rt, ps):
     cls, m = split(name)
     m = re.sub(r'Impl$', '', re.sub(r'SwigExplicit.*', '', m))
+    field = re.match(r'^(\w+)_(set|get)$', m)
+    m = m[:1].upper() + m[1:]
     self = ps[0][1] if ps and ps[0][2][1] == 'HandleRef' and ps[0][1] in ('self', 'swigCPtr', 'jarg1') else None
     args = ps[1:] if self else ps
     hargs = [p[1] for p in args if p[2][1] in HANDLE]
-    vals = [(key(p[1]), val(p)) for p in args if key(p[1]) and val(p)]
+    vals = [(key(p[3]), val(p)) for p in args if key(p[3]) and val(p)]
     ret = lambda e: ['return %s;' % e]
+    for prefix, fn in calls:
+        if name.startswith(prefix):
+            a = ', '.join(val(p) or '(V){0}' for p in ps) or '(V){0}'
+            v = 'tk' if rt[0] == 'void' else conv(rt, 'tk').replace('v_rec(tk)', 'tk.p')
+            return ['V a[] = {%s}; V tk = %s("%s", %d, a);' % (a, fn, re.sub(r'__SWIG_\d+$', '', name[len(prefix):]), len(ps))] + \
+                ([] if rt[0] == 'void' else ret(v))
+    if field and self and len(args) == (field.group(2) == 'set'):
+        f = field.group(1)
+        if field.group(2) == 'get': return ret(conv(rt, 'r_find(%s, "%s", "%s", 0)' % (self, f, f[:1].upper() + f[1:])))
+        return ['r_set(%s, "%s", %s);' % (self, f, val(args[0]))] if val(args[0]) else []
     if name.startswith('new_'):
         if cls and cls.endswith('Iterator') and hargs:
             k = cls.split('_')[-1][:-len('Iterator')]
@@ -109,7 +135,7 @@ def body(name, rt, ps):
         return ret('r_isa(%s, "%s") ? r_ref(%s) : 0' % (h, cls, h))
     if m == 'GetTypeId' and not self: return ret('type_id("%s")' % cls)
     if m == 'TypeId' and self: return ret('%s ? type_id(%s->type) : 0' % (self, self))
-    if m == 'director_connect': return ['%s->cb[%d] = %s;' % (self, i, p[1]) for i, p in enumerate(args)] if self else []
+    if m == 'Director_connect': return ['%s->cb[%d] = %s;' % (self, i, p[1]) for i, p in enumerate(args)] if self else []
     if m == 'IsNull' and self and not args: return ret('%s == 0' % self)
     pair = ([self] if self else []) + hargs
     if m in ('IsEqual', 'Equals', 'IsNotEqual', 'IsLess') and len(pair) == 2:
@@ -142,14 +168,14 @@ def body(name, rt, ps):
     if cls and cls.endswith('Iterator') and m in ('HasNext', 'Next') and not args:
         return ret('%s && %s->pos < r_count(%s, "it")' % (self, self, self) if m == 'HasNext' else
                    '%s ? %s : 0' % (self, conv(rt, 'r_item(%s, "it", %s->pos++)' % (self, self))))
-    if m in ('Element', 'Access', 'Value', 'At', 'Item', 'Get') and len(args) == 1 and args[0][2][1] in ('int', 'uint', 'long', 'ulong'):
+    if m in ('Element', 'Access', 'Value', 'At', 'Item', 'Get', 'Getitem') and len(args) == 1 and args[0][2][1] in ('int', 'uint', 'long', 'ulong'):
         return ret(conv(rt, 'r_item(%s, "", (long long)%s%s)' % (self, args[0][1], ' - 1' if m in ('Element', 'Access') else '')))
     if m in ('First', 'Last') and not args:
         return ret(conv(rt, 'r_item(%s, "", %s)' % (self, '0' if m == 'First' else 'r_count(%s, "") - 1' % self)))
-    if re.match(r'^To[A-Z]', m) and len(args) == 1 and hargs: return ret('r_copy_to(%s, "%s", %s)' % (self, m[2:], hargs[0]))
+    if re.match(r'^To[A-Z]', m) and len(args) == 1 and hargs and rt[1] != 'string': return ret('r_copy_to(%s, "%s", %s)' % (self, m[2:], hargs[0]))
     if all(p[2][2] and not p[0].endswith('[]') for p in args):
-        out = ['V v = r_get(%s, "%s");' % (self, key(p[1])) + ' if (v.k) *%s = %s;' % (p[1], 'v_dbl(v)' if p[2][1] in REAL else 'v_int(v)')
-               for p in args if key(p[1])]
+        out = ['V v = r_get(%s, "%s");' % (self, key(p[3])) + ' if (v.k) *%s = %s;' % (p[1], 'v_dbl(v)' if p[2][1] in REAL else 'v_int(v)')
+               for p in args if key(p[3])]
         if rt[0] == 'void': return ['{ %s }' % o for o in out]
         g = m[3:] if re.match(r'^Get[A-Z]', m) else m
         find = 'V v = r_find(%s, "%s", "%s", %d);' % (self, m, g, rt[1] in HANDLE)
@@ -172,7 +198,9 @@ for d in re.finditer(r'DllImport\("(\w+)"(?:, EntryPoint="(\w+)")?[^\]]*\]\s*(?:
     ps = []
     for p in filter(None, [re.sub(r'\[[A-Za-z][^\]]*\]', '', x).strip() for x in d.group(5).split(',')]):
         t, n = p.rsplit(None, 1)
-        ps.append((t, n.lstrip('@'), ctype(t)))
+        n, w = n.lstrip('@'), passed.get(entry, [])
+        k = w[len(ps)].lstrip('_') if re.match(r'^jarg\d+$', n) and len(ps) < len(w) and re.match(r'^\w+$', w[len(ps)]) else n
+        ps.append((t, n, ctype(t), k[:1].upper() + k[1:] if k != n else k))
     b = body(entry, rt, ps)
     if rt[0] != 'void' and not (b and b[-1].startswith('return')):
         b = b + ['return %s;' % ('strdup("")' if rt[1] == 'string' else '0')]
