@@ -219,10 +219,10 @@ namespace ModLocaux
             // beyond its end corners.
             int taille = 4;
             List<PointF> points = new(taille);
-            // SetCount makes the four slots exist so the span can write into them. AddRange then
+            // Four empty slots are added first so that they can be written by index. AddRange then
             // grows the list past its capacity of four.
-            CollectionsMarshal.SetCount(points, taille);
-            var span = CollectionsMarshal.AsSpan(points);
+            points.AddRange(new PointF[taille]);
+            var span = points;
             int offset = 0;
             span[offset++] = p1;
             span[offset++] = p2;

@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
 using DevExpress.Utils;
 using DevExpress.Utils.Svg;
 using DevExpress.XtraDiagram;

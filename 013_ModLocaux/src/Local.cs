@@ -31,6 +31,14 @@ namespace ModLocaux
         private float vcSurface_px;
         private float vcPerimetre_px;
         public bool vcLocalTermine;
+        /// <summary>
+        /// Floor type stored in clsDimensionsLocal.TypePlancher; 0, the default, is concrete.
+        /// </summary>
+        public enum eTypePlancher
+        {
+            Beton = 0,
+            Chape = 1
+        }
         public Local()
         {
         }
@@ -206,7 +214,7 @@ namespace ModLocaux
 
             // Vérifier le signe du produit vectoriel en z
             // Si z est positif, sens-antihoraire, Si Z est négatif, sens-horaire.
-            return float.IsNegative(crossProduct.Z);
+            return crossProduct.Z < 0;
         }
 
         public void ChangeLastCreatedOrSelectedVertex(Vertex va_I_Vertex)
@@ -350,7 +358,7 @@ namespace ModLocaux
             return true;
         }
 
-        public void RecalculerProprietesVertex(Vertex va_R_VertexToChange, int va_I_New_X, int va_I_New_Y, bool va_I_DeleteTremies)
+        public void RecalculerProprietesVertex(Vertex va_R_VertexToChange, int va_I_New_X, int va_I_New_Y, bool va_I_DeleteTremies = false)
         {
             if (va_R_VertexToChange == null) return;
             va_R_VertexToChange.SetCenter(va_I_New_X, va_I_New_Y, vcSizeVertices);

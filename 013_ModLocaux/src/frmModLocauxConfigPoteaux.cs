@@ -3,7 +3,6 @@ using DevExpress.XtraEditors;
 using System;
 using System.Windows.Forms;
 using IHM_Communs;
-using ModLocaux.ModLocauxDiagram;
 
 namespace ModLocaux
 {

@@ -8,6 +8,7 @@ namespace DevExpress.Utils
     {
         private Font _font;
         private Color _backColor = Color.Empty;
+        private Color _foreColor = Color.Empty;
 
         public AppearanceObject()
         {
@@ -17,6 +18,8 @@ namespace DevExpress.Utils
         internal event EventHandler Changed;
 
         public AppearanceOptions Options { get; }
+
+        public TextOptions TextOptions { get; } = new TextOptions();
 
         public Font Font
         {
@@ -30,6 +33,29 @@ namespace DevExpress.Utils
             set { _backColor = value; OnChanged(); }
         }
 
+        /// <summary>Style added to the font the appearance is drawn with.</summary>
+        public FontStyle FontStyleDelta
+        {
+            get => _font?.Style ?? FontStyle.Regular;
+            set { _font = new Font(GetFont(), value); OnChanged(); }
+        }
+
+        public Color ForeColor
+        {
+            get => _foreColor;
+            set { _foreColor = value; OnChanged(); }
+        }
+
+        /// <summary>The font to draw with: this appearance's, else the default one.</summary>
+        public Font GetFont() => _font ?? System.Windows.Forms.Control.DefaultFont;
+
+        public void FillRectangle(Drawing.GraphicsCache cache, Rectangle bounds)
+        {
+            using (var pinceau = new SolidBrush(_backColor)) cache.Graphics.FillRectangle(pinceau, bounds);
+        }
+
+        public Brush GetForeBrush(Drawing.GraphicsCache cache) => new SolidBrush(_foreColor.IsEmpty ? SystemColors.ControlText : _foreColor);
+
         internal void OnChanged() => Changed?.Invoke(this, EventArgs.Empty);
     }
 
@@ -37,6 +63,9 @@ namespace DevExpress.Utils
     {
         private readonly AppearanceObject _owner;
         private bool _useFont;
+        private bool _useTextOptions;
+        private bool _useBackColor;
+        private bool _useForeColor;
 
         internal AppearanceOptions(AppearanceObject owner)
         {
@@ -47,6 +76,24 @@ namespace DevExpress.Utils
         {
             get => _useFont;
             set { _useFont = value; _owner.OnChanged(); }
+        }
+
+        public bool UseTextOptions
+        {
+            get => _useTextOptions;
+            set { _useTextOptions = value; _owner.OnChanged(); }
+        }
+
+        public bool UseBackColor
+        {
+            get => _useBackColor;
+            set { _useBackColor = value; _owner.OnChanged(); }
+        }
+
+        public bool UseForeColor
+        {
+            get => _useForeColor;
+            set { _useForeColor = value; _owner.OnChanged(); }
         }
     }
 }

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.Utils
 {
-    public class ImageCollection : Component
+    public partial class ImageCollection : Component
     {
         private readonly ImageList _liste = new ImageList { ColorDepth = ColorDepth.Depth32Bit };
 

@@ -40,6 +40,15 @@ namespace DevExpress.Utils
 
     public class ToolTipController : Component
     {
+        public ToolTipController()
+        {
+        }
+
+        public ToolTipController(IContainer container)
+        {
+            container?.Add(this);
+        }
+
         private readonly ToolTip _tip = new ToolTip();
         private object _objetAffiche;
 

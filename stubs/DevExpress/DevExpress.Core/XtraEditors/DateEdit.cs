@@ -1,11 +1,20 @@
 // Stand-in for DevExpress built on Windows Forms: a date editor whose value is a DateTime (null when empty).
 using System;
 using System.Globalization;
+using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
     public class DateEdit : TextEdit
     {
+        public new RepositoryItemDateEdit Properties { get; } = new RepositoryItemDateEdit();
+
+        public DateTime DateTime
+        {
+            get => EditValue is DateTime date ? date : DateTime.MinValue;
+            set => EditValue = value;
+        }
+
         protected override bool Convertir(string texte, out object valeur)
         {
             valeur = null;
@@ -19,6 +28,6 @@ namespace DevExpress.XtraEditors
         }
 
         protected override string Formater(object valeur) =>
-            valeur is DateTime date ? date.ToString("d", CultureInfo.CurrentCulture) : string.Empty;
+            valeur is DateTime date ? date.ToString(string.IsNullOrEmpty(Properties.DisplayFormat.FormatString) ? "d" : Properties.DisplayFormat.FormatString, CultureInfo.CurrentCulture) : string.Empty;
     }
 }

@@ -1,6 +1,9 @@
 // Stand-in for DevExpress built on Windows Forms: editors choosing a value from their data source, showing
-// its display member and holding its value member.
+// its display member and holding its value member; opening and closing the list raise QueryPopUp and Closed.
+using System;
+using System.ComponentModel;
 using System.Windows.Forms;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
@@ -24,9 +27,34 @@ namespace DevExpress.XtraEditors
             {
                 if (!_chargement)
                 {
-                    _valeur = Liste.SelectedIndex < 0 ? null : Liste.SelectedValue;
+                    Changer(Liste.SelectedIndex < 0 ? null : Liste.SelectedValue);
                 }
             };
+            Liste.DropDown += (s, e) =>
+            {
+                var args = new CancelEventArgs();
+                QueryPopUp?.Invoke(this, args);
+                proprietes.OnQueryPopUp(this, args);
+            };
+            Liste.DropDownClosed += (s, e) =>
+            {
+                var args = new ClosedEventArgs(PopupCloseMode.Normal);
+                Closed?.Invoke(this, args);
+                proprietes.OnClosed(this, args);
+            };
+        }
+
+        public event CancelEventHandler QueryPopUp;
+        public event ClosedEventHandler Closed;
+
+        private void Changer(object valeur)
+        {
+            bool change = !Equals(_valeur, valeur);
+            _valeur = valeur;
+            if (change)
+            {
+                OnEditValueChanged();
+            }
         }
 
         public override object EditValue
@@ -34,7 +62,7 @@ namespace DevExpress.XtraEditors
             get => _valeur;
             set
             {
-                _valeur = value;
+                Changer(value);
                 Selectionner();
             }
         }
@@ -64,7 +92,12 @@ namespace DevExpress.XtraEditors
             }
             _chargement = true;
             Liste.SelectedIndex = -1;
-            if (_valeur != null)
+            if (_valeur != null && string.IsNullOrEmpty(Liste.ValueMember))
+            {
+                // Without a value member the list's items are the values themselves.
+                Liste.SelectedIndex = Liste.Items.IndexOf(_valeur);
+            }
+            else if (_valeur != null && !(_valeur is DBNull))
             {
                 Liste.SelectedValue = _valeur;
             }

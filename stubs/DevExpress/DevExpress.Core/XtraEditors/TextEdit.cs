@@ -2,6 +2,7 @@
 // convert the typed text to their value, reformat it on leaving and put back the last valid value
 // when the text does not convert.
 using System.Windows.Forms;
+using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
@@ -19,11 +20,27 @@ namespace DevExpress.XtraEditors
             {
                 if (!_affichage && Convertir(Saisie.Text, out object valeur))
                 {
-                    _valeur = valeur;
+                    Changer(valeur);
                 }
                 OnTextChanged(e);
             };
             Saisie.Validating += (s, e) => Afficher();
+            Properties.Changed += (s, e) => Saisie.ReadOnly = Properties.ReadOnly;
+        }
+
+        public RepositoryItemTextEdit Properties { get; } = new RepositoryItemTextEdit();
+
+        /// <summary>Focus reached by Tab or by code goes on to the text box, where typing lands.</summary>
+        protected override void OnGotFocus(System.EventArgs e)
+        {
+            base.OnGotFocus(e);
+            Saisie.Focus();
+        }
+
+        public bool ReadOnly
+        {
+            get => Properties.ReadOnly;
+            set => Properties.ReadOnly = value;
         }
 
         public override string Text
@@ -37,8 +54,18 @@ namespace DevExpress.XtraEditors
             get => _valeur;
             set
             {
-                _valeur = value;
+                Changer(value);
                 Afficher();
+            }
+        }
+
+        private void Changer(object valeur)
+        {
+            bool change = !Equals(_valeur, valeur);
+            _valeur = valeur;
+            if (change)
+            {
+                OnEditValueChanged();
             }
         }
 

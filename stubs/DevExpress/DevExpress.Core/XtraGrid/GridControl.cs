@@ -9,7 +9,7 @@ using DevExpress.XtraPrinting;
 
 namespace DevExpress.XtraGrid
 {
-    public class GridControl : EditorContainer
+    public partial class GridControl : EditorContainer
     {
         public const int InvalidRowHandle = int.MinValue;
 

@@ -1,6 +1,7 @@
 // Stand-in for DevExpress built on Windows Forms: the grid's navigator bar (move, add, remove, edit buttons
 // acting on the main view's focused row).
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid
@@ -14,6 +15,16 @@ namespace DevExpress.XtraGrid
         }
 
         public NavigatorButtons Buttons { get; }
+
+        public event NavigatorButtonClickEventHandler ButtonClick;
+
+        /// <summary>Raises ButtonClick; true when a handler handled the click.</summary>
+        internal bool Cliquer(NavigatorButton bouton)
+        {
+            var args = new NavigatorButtonClickEventArgs(bouton);
+            ButtonClick?.Invoke(this, args);
+            return args.Handled;
+        }
     }
 
     public class NavigatorButtons
@@ -22,7 +33,16 @@ namespace DevExpress.XtraGrid
 
         internal NavigatorButtons(GridControlNavigator barre, GridControl grid)
         {
-            NavigatorButton Bouton(string action, string texte) => new NavigatorButton(this, barre, texte, () => (grid.MainView as ColumnView)?.Naviguer(action));
+            NavigatorButton Bouton(string action, string texte)
+            {
+                NavigatorButton bouton = null;
+                bouton = new NavigatorButton(this, barre, texte, () =>
+                {
+                    if (!barre.Cliquer(bouton)) (grid.MainView as ColumnView)?.Naviguer(action);
+                });
+                bouton.ButtonType = (NavigatorButtonType)System.Enum.Parse(typeof(NavigatorButtonType), action);
+                return bouton;
+            }
             First = Bouton("First", "|<");
             PrevPage = Bouton("PrevPage", "<<");
             Prev = Bouton("Prev", "<");
@@ -79,6 +99,8 @@ namespace DevExpress.XtraGrid
             _bouton.Click += (s, e) => action();
             barre.Controls.Add(_bouton);
         }
+
+        public NavigatorButtonType ButtonType { get; internal set; }
 
         public bool Visible
         {

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraSplashScreen
 {
-    public class SplashScreenManager
+    public partial class SplashScreenManager
     {
         private Form _splash;
 

@@ -7,6 +7,22 @@ namespace DevExpress.XtraEditors.Controls
 {
     public class LookUpColumnInfo
     {
+        public LookUpColumnInfo()
+        {
+        }
+
+        public LookUpColumnInfo(string fieldName, string caption, int width, DevExpress.Utils.FormatType formatType, string formatString,
+                                bool visible, DevExpress.Utils.HorzAlignment alignment, ColumnSortOrder sortOrder, DevExpress.Utils.DefaultBoolean allowSort)
+            : this(fieldName, caption, width)
+        {
+            Visible = visible;
+            SortOrder = sortOrder;
+        }
+
+        public LookUpColumnInfo(string fieldName, string caption) : this(fieldName, caption, 0)
+        {
+        }
+
         public LookUpColumnInfo(string fieldName, string caption, int width)
         {
             FieldName = fieldName;
@@ -24,5 +40,10 @@ namespace DevExpress.XtraEditors.Controls
     public class LookUpColumnInfoCollection : Collection<LookUpColumnInfo>
     {
         public LookUpColumnInfo this[string fieldName] => this.FirstOrDefault(c => c.FieldName == fieldName);
+
+        public void AddRange(LookUpColumnInfo[] columns)
+        {
+            foreach (LookUpColumnInfo column in columns) Add(column);
+        }
     }
 }

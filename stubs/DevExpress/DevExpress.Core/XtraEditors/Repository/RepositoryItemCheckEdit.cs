@@ -6,6 +6,9 @@ namespace DevExpress.XtraEditors.Repository
         public override string EditorTypeName => "CheckEdit";
 
         public string DisplayValueChecked { get; set; }
+        public Controls.StyleIndeterminate NullStyle { get; set; }
+        public object ValueGrayed { get; set; }
+        public Controls.CheckBoxOptions CheckBoxOptions { get; } = new Controls.CheckBoxOptions();
         public string DisplayValueUnchecked { get; set; }
 
         internal override string GetDisplayText(object value) =>

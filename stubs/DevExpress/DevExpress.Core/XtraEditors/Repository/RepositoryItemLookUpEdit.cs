@@ -8,6 +8,15 @@ namespace DevExpress.XtraEditors.Repository
 {
     public abstract class RepositoryItemLookUpEditBase : RepositoryItem
     {
+        public event CancelEventHandler QueryPopUp;
+        public event ClosedEventHandler Closed;
+
+        public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
+
+        internal void OnQueryPopUp(object editor, CancelEventArgs e) => QueryPopUp?.Invoke(editor, e);
+
+        internal void OnClosed(object editor, ClosedEventArgs e) => Closed?.Invoke(editor, e);
+
         private object _dataSource;
         private string _valueMember;
         private string _displayMember;
@@ -59,5 +68,10 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemGridLookUpEdit : RepositoryItemLookUpEditBase
     {
         public override string EditorTypeName => "GridLookUpEdit";
+
+        /// <summary>The view of the drop-down list; the stand-in's list shows the display member.</summary>
+        public DevExpress.XtraGrid.Views.Grid.GridView PopupView { get; set; }
+        public System.Drawing.Size PopupFormSize { get; set; }
+        public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
     }
 }

@@ -6,7 +6,7 @@ using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid.Columns
 {
-    public class GridColumn
+    public partial class GridColumn
     {
         private string _fieldName;
         private string _caption;
@@ -78,7 +78,7 @@ namespace DevExpress.XtraGrid.Columns
         private void Modifier() => View?.Appliquer();
     }
 
-    public class OptionsColumn
+    public partial class OptionsColumn
     {
         private readonly System.Action _modifier;
         private bool _readOnly;
@@ -102,7 +102,7 @@ namespace DevExpress.XtraGrid.Columns
         }
     }
 
-    public class GridColumnCollection : Collection<GridColumn>
+    public partial class GridColumnCollection : Collection<GridColumn>
     {
         private readonly ColumnView _view;
 

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public abstract class BaseView : Component
+    public abstract partial class BaseView : Component
     {
         public string Name { get; set; }
 

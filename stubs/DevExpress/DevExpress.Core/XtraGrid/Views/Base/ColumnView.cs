@@ -43,7 +43,7 @@ namespace DevExpress.XtraGrid.Views.Base
             return ligne == null ? null : TypeDescriptor.GetProperties(ligne).Find(column.FieldName, true)?.GetValue(ligne);
         }
 
-        internal string GetRowCellDisplayText(int rowHandle, GridColumn column)
+        public string GetRowCellDisplayText(int rowHandle, GridColumn column)
         {
             object valeur = GetRowCellValue(rowHandle, column);
             return column.ColumnEdit != null ? column.ColumnEdit.GetDisplayText(valeur)

@@ -4,7 +4,7 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public class ColumnViewOptionsBehavior
+    public partial class ColumnViewOptionsBehavior
     {
         private readonly Action _modifier;
         private bool _editable = true;

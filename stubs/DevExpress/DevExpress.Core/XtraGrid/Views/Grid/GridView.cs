@@ -11,7 +11,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public class GridView : ColumnView
+    public partial class GridView : ColumnView
     {
         private readonly DataGridView _grille = new DataGridView
         {
@@ -30,6 +30,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             _grille.ColumnWidthChanged += (s, e) => RelireColonnes();
             _grille.ColumnDisplayIndexChanged += (s, e) => RelireColonnes();
+            Brancher();
         }
 
         internal override Control Surface => _grille;
@@ -87,7 +88,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>Rebuilds the DataGridView's columns from the view's columns and binds it again.</summary>
         internal override void Appliquer()
         {
-            if (_construction)
+            if (_construction || EnMiseAJour)
             {
                 return;
             }
@@ -99,25 +100,27 @@ namespace DevExpress.XtraGrid.Views.Grid
             foreach (GridColumn colonne in Columns)
             {
                 bool booleen = colonne.ColumnEdit is RepositoryItemCheckEdit || proprietes?.Find(colonne.FieldName ?? string.Empty, true)?.PropertyType == typeof(bool);
-                DataGridViewColumn affichee = booleen ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
+                DataGridViewColumn affichee = CreerColonne(colonne, booleen);
                 affichee.Name = colonne.Name ?? colonne.FieldName;
                 affichee.DataPropertyName = colonne.FieldName;
-                affichee.HeaderText = colonne.Caption;
+                affichee.HeaderText = Entete(colonne);
                 affichee.Width = colonne.Width;
                 affichee.Visible = colonne.Visible;
-                affichee.ReadOnly = !OptionsBehavior.Editable || colonne.OptionsColumn.ReadOnly || !colonne.OptionsColumn.AllowEdit;
+                affichee.ReadOnly = !OptionsBehavior.Editable || OptionsBehavior.ReadOnly || colonne.OptionsColumn.ReadOnly || !colonne.OptionsColumn.AllowEdit;
                 affichee.Tag = colonne;
                 _grille.Columns.Add(affichee);
             }
             int place = 0;
             foreach (DataGridViewColumn affichee in _grille.Columns.Cast<DataGridViewColumn>()
-                         .OrderBy(c => ((GridColumn)c.Tag).Visible ? ((GridColumn)c.Tag).VisibleIndex : int.MaxValue).ToArray())
+                         .OrderBy(c => Rang((GridColumn)c.Tag)).ToArray())
             {
                 affichee.DisplayIndex = place++;
             }
             _grille.AllowUserToDeleteRows = OptionsBehavior.AllowDeleteRows == DefaultBoolean.True;
-            _grille.DataSource = GridControl?.DataSource;
+            AppliquerOptions();
+            _grille.DataSource = SourceAffichee();
             FocusedRowHandle = focus;
+            _focusPrecedent = FocusedRowHandle;
             _construction = false;
         }
 
@@ -141,7 +144,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 case "Edit": _grille.BeginEdit(true); break;
                 case "EndEdit": _grille.EndEdit(); break;
-                case "CancelEdit": _grille.CancelEdit(); break;
+                case "CancelEdit": CancelUpdateCurrentRow(); break;
+                case "Append": AjouterLigne(); break;
+                case "Remove": SupprimerLignes(); break;
                 default: base.Naviguer(action); break;
             }
         }

@@ -22,5 +22,8 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public GridHitTest HitTest { get; }
         public GridColumn Column { get; }
         public int RowHandle { get; }
+        public bool InRowCell => HitTest == GridHitTest.RowCell;
+        public bool InColumn => HitTest == GridHitTest.Column;
+        public bool InRow => RowHandle != GridControl.InvalidRowHandle;
     }
 }
