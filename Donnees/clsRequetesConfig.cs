@@ -43,7 +43,7 @@ namespace Donnees
 
         /// <summary>Conteneurs ; avec va_I_EligiblesChroniques, seulement ceux retenus pour les chroniques.</summary>
         public static DataTable ChargerContainers(bool va_I_EligiblesChroniques)
-            => Charger("SELECT id, description, densite_moy, eligible_chronique FROM conteneur WHERE eligible_chronique OR NOT @eligibles ORDER BY description",
+            => Charger("SELECT id, description, densite_moy, eligible_chronique, masse_max, volume_max FROM conteneur WHERE eligible_chronique OR NOT @eligibles ORDER BY description",
                        P("@eligibles", va_I_EligiblesChroniques));
 
         /// <summary>Remplit les droits de Global (FonctionAutorisee) avec ceux de l'utilisateur connecté (Global.vg_UserConnecte).</summary>

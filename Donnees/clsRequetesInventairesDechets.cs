@@ -94,6 +94,49 @@ namespace Donnees
         public static DataTable ChargerLogigrammeDechetConnections(int va_I_IdLogigramme)
             => Charger("SELECT id, id_logigramme, id_item_source, id_item_destination, chemin FROM logigramme_dechet_connection WHERE id_logigramme = @id ORDER BY id", P("@id", va_I_IdLogigramme));
 
+        /// <summary>
+        /// Enregistre un logigramme (créé si son id est -1) avec ses éléments et ses connexions, qui remplacent les précédents ;
+        /// les connexions désignent les éléments par les ids de la table des éléments (négatifs pour les nouveaux). Rend l'id.
+        /// </summary>
+        public static int EnregistrerLogigrammeDechet(int va_I_IdLogigramme, string va_I_Description, object va_I_IdExutoire, bool va_I_Actif, string va_I_Commentaires,
+                                                      DataTable va_I_Items, DataTable va_I_Connections)
+        {
+            return Transaction((c, t) =>
+            {
+                int vl_Id = va_I_IdLogigramme;
+                NpgsqlParameter[] vl_Entete = { P("@id", vl_Id), P("@description", va_I_Description), P("@exutoire", va_I_IdExutoire), P("@actif", va_I_Actif), P("@commentaires", va_I_Commentaires) };
+                if (vl_Id == -1)
+                    vl_Id = (int)Commande(c, "INSERT INTO logigramme_dechet (description, id_exutoire, actif, commentaires) VALUES (@description, @exutoire, @actif, @commentaires) RETURNING id", vl_Entete.Skip(1).ToArray(), t).ExecuteScalar();
+                else
+                    Commande(c, "UPDATE logigramme_dechet SET description = @description, id_exutoire = @exutoire, actif = @actif, commentaires = @commentaires WHERE id = @id", vl_Entete, t).ExecuteNonQuery();
+                Commande(c, "DELETE FROM logigramme_dechet_connection WHERE id_logigramme = @id", new[] { P("@id", vl_Id) }, t).ExecuteNonQuery();
+                Commande(c, "DELETE FROM logigramme_dechet_item WHERE id_logigramme = @id", new[] { P("@id", vl_Id) }, t).ExecuteNonQuery();
+                Dictionary<int, int> vl_NouveauxIds = new Dictionary<int, int>();
+                foreach (DataRow vl_Item in va_I_Items.Rows)
+                {
+                    if (vl_Item.RowState == DataRowState.Deleted)
+                        continue;
+                    vl_NouveauxIds[(int)vl_Item["id"]] = (int)Commande(c,
+                        "INSERT INTO logigramme_dechet_item (id_logigramme, type, description, commentaires, condition, display_condition, id_condition_predefinie, chemin_par_defaut, " +
+                        "id_conteneur, continuer_cas_particulier, id_prochain_logigramme, position_x, position_y) VALUES (@id, @type, @description, @commentaires, @condition, @display, " +
+                        "@predefinie, @defaut, @conteneur, @continuer, @prochain, @x, @y) RETURNING id",
+                        new[] { P("@id", vl_Id), P("@type", vl_Item["type"]), P("@description", vl_Item["description"]), P("@commentaires", vl_Item["commentaires"]),
+                                P("@condition", vl_Item["condition"]), P("@display", vl_Item["display_condition"]), P("@predefinie", vl_Item["id_condition_predefinie"]),
+                                P("@defaut", vl_Item["chemin_par_defaut"]), P("@conteneur", vl_Item["id_conteneur"]), P("@continuer", vl_Item["continuer_cas_particulier"]),
+                                P("@prochain", vl_Item["id_prochain_logigramme"]), P("@x", vl_Item["position_x"]), P("@y", vl_Item["position_y"]) }, t).ExecuteScalar();
+                }
+                foreach (DataRow vl_Connection in va_I_Connections.Rows)
+                {
+                    if (vl_Connection.RowState == DataRowState.Deleted)
+                        continue;
+                    Commande(c, "INSERT INTO logigramme_dechet_connection (id_logigramme, id_item_source, id_item_destination, chemin) VALUES (@id, @source, @destination, @chemin)",
+                        new[] { P("@id", vl_Id), P("@source", vl_NouveauxIds[(int)vl_Connection["id_item_source"]]), P("@destination", vl_NouveauxIds[(int)vl_Connection["id_item_destination"]]),
+                                P("@chemin", vl_Connection["chemin"]) }, t).ExecuteNonQuery();
+                }
+                return vl_Id;
+            });
+        }
+
         #endregion
     }
 }

@@ -19,7 +19,6 @@ using DevExpress.PivotGrid;
 using DevExpress.XtraSplashScreen;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.Xml.XPath;
-using ModuleDechets.Models;
 using System.ComponentModel;
 using DevExpress.XtraCharts.Runtime;
 using DevExpress.XtraTab;

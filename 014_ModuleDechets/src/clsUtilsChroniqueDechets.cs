@@ -30,6 +30,15 @@ namespace ModuleDechets
         public static string _NomOngletChroniqueEvac = "Chronique d'évacuation";
 
         /// <summary>
+        /// Type d'une étude de chroniques (type_etude) : 0 APS, 1 APD.
+        /// </summary>
+        public enum TypeEtude
+        {
+            EtudeAPS = 0,
+            EtudeAPD = 1
+        }
+
+        /// <summary>
         /// Création du datatable '_DataRegles' qui contiendra les infos traduites pour chaque ligne excel
         /// </summary>
         /// <returns></returns>

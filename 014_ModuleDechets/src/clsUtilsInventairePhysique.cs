@@ -13,7 +13,6 @@ using System.Drawing;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using Communs.IHM_Communs.Utilitaires;
 using DevExpress.Utils.About;
 using DevExpress.XtraGrid.Columns;
 namespace ModuleDechets

@@ -11,8 +11,6 @@ using DevExpress.XtraSpreadsheet.Export.Xml;
 using Dictionnaire;
 using Donnees;
 using IHM_Communs;
-using ModuleDechets.EditeurRapport;
-using static ModuleDechets.clsEnumerations;
 
 namespace ModuleDechets
 {

@@ -1,3 +1,7 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
 using System.Data;
 using DevExpress.Utils.Svg;
 using DevExpress.XtraBars.Navigation;

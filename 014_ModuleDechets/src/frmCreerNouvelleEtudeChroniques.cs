@@ -199,13 +199,13 @@ namespace ModuleDechets
                     case 0:
                         // Setting MdiParent needs the owner of this dialog to be an MDI container.
                         // Only the year of the date is kept: 25/07/2024 gives 2024.
-                        Form1 vl_F1 = new ModuleDechets.Form1(-1, this.rtbCommentaires.Text, dateEditAnnee.DateTime.Year, (int)this.cboInventaireReference.EditValue) { MdiParent = this.Owner, Dock = DockStyle.Fill, WindowState = FormWindowState.Maximized };
+                        Form1 vl_F1 = new ModuleDechets.Form1(-1, this.rtbCommentaires.Text, dateEditAnnee.DateTime.Year, (int)this.cboInventaireReference.EditValue) { MdiParent = this.Owner, WindowState = FormWindowState.Maximized };
                         vl_F1.Show();
                         break;
                     case 1:
                         // From a file, the inventory is passed as -1 along with the chosen path.
                         // From the reference inventory, the site is -1.
-                        vl_F1 = new ModuleDechets.Form1((int)this.cboSite.EditValue, this.rtbCommentaires.Text, dateEditAnnee.DateTime.Year, -1, this.lblNomFichier.Text) { MdiParent = this.Owner, Dock = DockStyle.Fill, WindowState = FormWindowState.Maximized };
+                        vl_F1 = new ModuleDechets.Form1((int)this.cboSite.EditValue, this.rtbCommentaires.Text, dateEditAnnee.DateTime.Year, -1, this.lblNomFichier.Text) { MdiParent = this.Owner, WindowState = FormWindowState.Maximized };
                         vl_F1.Show();
                         break;
                 }

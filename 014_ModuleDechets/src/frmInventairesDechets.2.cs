@@ -17,7 +17,6 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSpreadsheet.Commands;
 using Dictionnaire;
-using IHM.Properties;
 using IHM_Communs;
 using Donnees;
 
@@ -456,12 +455,12 @@ namespace ModuleDechets
 				return t1;
 			}
 			HashSet<string> hashSet = new HashSet<string>();
-			string[] array = t1.Split("|");
+			string[] array = t1.Split('|');
 			foreach (string item in array)
 			{
 				hashSet.Add(item.Trim());
 			}
-			string[] array2 = t2.Split("|");
+			string[] array2 = t2.Split('|');
 			foreach (string item2 in array2)
 			{
 				hashSet.Add(item2.Trim());

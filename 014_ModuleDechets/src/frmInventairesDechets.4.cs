@@ -1,4 +1,3 @@
-using IHM;
 using IHM_Communs;
 using System;
 using System.Collections.Generic;
@@ -303,7 +302,7 @@ namespace ModuleDechets
             }
             catch (Exception ex)
             {
-                ex.TraiteException(string.Empty, true);
+                OutilsIHM.TraiteException(ex, string.Empty, true);
             }
             finally
             {
@@ -597,7 +596,7 @@ namespace ModuleDechets
             string ll_sFichierName = "InvDechets_" + ll_sCodeSite + "_" + this.vc_Annee.ToString() + "_" + this.vc_Nom;
             // DataAware export writes cell values rather than a printed image of the grid. The
             // returned path is handed back to the caller.
-            string ll_sFilePath = this.grdDonnees.ExportExcelGrille(ll_sFichierName, Global.vg_RepTemp, va_I_OuvreFichier, DevExpress.Export.ExportType.DataAware, false);
+            string ll_sFilePath = OutilsIHM.ExportExcelGrille(this.grdDonnees, ll_sFichierName, Global.vg_RepTemp, va_I_OuvreFichier, DevExpress.Export.ExportType.DataAware, false);
 
             // Ré-écrasement des groupes avec les groupes initiaux afin de rétablir le Caption à l'initial
             if (va_I_ExportColumnFieldName)

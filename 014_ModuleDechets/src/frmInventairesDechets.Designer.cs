@@ -1,4 +1,3 @@
-using Communs.GestionTime;
 using DevExpress.Utils;
 using DevExpress.XtraCharts;
 using DevExpress.XtraCharts.Native;
@@ -8,7 +7,6 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using IHM_Communs;
-using IHMCommuns;
 using System.ComponentModel;
 
 namespace ModuleDechets

@@ -5,7 +5,6 @@ using System.Data;
 using System.Linq;
 using DevExpress.XtraBars;
 using System.Windows.Forms;
-using Modules;
 using Communs;
 using DevExpress.Spreadsheet;
 using DevExpress.Utils;

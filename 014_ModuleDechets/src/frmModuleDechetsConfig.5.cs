@@ -5,14 +5,12 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 
-using Communs.Canalisation;
 using Communs;
 using Donnees;
 using Dictionnaire;
 
 using IHM_Communs;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using Communs.Telemetrie;
 using DevExpress.XtraPivotGrid.Localization;
 
 using DevExpress.XtraGrid.Columns;

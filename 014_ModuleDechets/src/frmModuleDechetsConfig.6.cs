@@ -1,11 +1,7 @@
 using Communs;
-using Communs.Tools;
 using Dictionnaire;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using Donnees.Secteur3;
-using IHM_Communs.Components.Bases;
-using IHM_Communs.Tools.Gestion_Grids;
 using ModuleDechets.Properties;
 using System;
 using System.Collections.Concurrent;

@@ -257,7 +257,6 @@ namespace ModuleDechets
                 {
                     frmModuleDechetsConfig frmConfig = new frmModuleDechetsConfig();
                     frmConfig.MdiParent = this;
-                    frmConfig.Dock = DockStyle.Fill;
                     frmConfig.WindowState = FormWindowState.Maximized;
                     frmConfig.Show();
                 }
@@ -276,7 +275,6 @@ namespace ModuleDechets
                 {
                     frmGestionInventairesPhysiques frmInvepo = new frmGestionInventairesPhysiques();
                     frmInvepo.MdiParent = this;
-                    frmInvepo.Dock = DockStyle.Fill;
                     frmInvepo.WindowState = FormWindowState.Maximized;
                     frmInvepo.Show();
                 }
@@ -458,7 +456,6 @@ namespace ModuleDechets
                         // which is reported by the catch below and opens nothing.
                         Form1 frmFormulaire = new Form1((int)dr["id_site"], dr["commentaires"].ToString(), (int)dr["annee"], -1, string.Empty, true, (int)dr["id"], dr["nom"].ToString());
                         frmFormulaire.MdiParent = this;
-                        frmFormulaire.Dock = DockStyle.Fill;
                         frmFormulaire.WindowState = FormWindowState.Maximized;
                         frmFormulaire.Show();
 
@@ -485,7 +482,6 @@ namespace ModuleDechets
                     {
                         frmInventairesDechets frmInventaireDechets = new frmInventairesDechets();
                         frmInventaireDechets.MdiParent = this;
-                        frmInventaireDechets.Dock = DockStyle.Fill;
                         frmInventaireDechets.WindowState = FormWindowState.Maximized;
 
                         // The row is read after the other screens are closed; the grid sits in the

@@ -30,8 +30,9 @@ INSERT INTO maturite_incertitude (id, maturite, incertitude) VALUES (1, 'Faible'
 INSERT INTO conf_regle_filiere (id_nature, id_sous_nature, id_exutoire_tfa, id_exutoire_fma_vc, id_exutoire_fma_diff, id_exutoire_ma_vl, id_exutoire_fa_vl) VALUES
 (1, 1, 1, 2, 3, 4, 4), (1, 2, 1, 2, 3, 4, 4), (2, 3, 1, 3, 3, 4, 4), (2, 4, 1, 3, 3, 4, 4), (3, 5, 1, 2, 3, 4, 4), (4, 6, 1, 2, 3, 4, 4);
 
-INSERT INTO conteneur (id, description, densite_moy, eligible_chronique) VALUES
-(1, 'Big-bag', 1.2, true), (2, 'Caisson 5 m3', 2.5, true), (3, 'Fût 200 L', 0.8, true), (4, 'Conteneur vrac 12 t', 3.0, false);
+-- masse_max en kg, volume_max en m3 (capacité d'un colis, lue par le calcul du nombre de colis des chroniques)
+INSERT INTO conteneur (id, description, densite_moy, eligible_chronique, masse_max, volume_max) VALUES
+(1, 'Big-bag', 1.2, true, 1000, 1), (2, 'Caisson 5 m3', 2.5, true, 10000, 5), (3, 'Fût 200 L', 0.8, true, 300, 0.2), (4, 'Conteneur vrac 12 t', 3.0, false, 12000, 20);
 INSERT INTO idt (id, id_site, description, seuil_orange, seuil_rouge) VALUES (1, 1, 'IDT Nord', 20, 10), (2, 1, 'IDT Sud', 15, 5), (3, 2, 'IDT Est', 20, 10);
 INSERT INTO regle_conditionnement (id_site, condition, display_condition, id_colis, id_idt) VALUES
 (1, '[id_typologie] = 1 And [id_nature] = 1', 'Typologie = TFA Et Nature = Métaux', 1, 1),

@@ -71,6 +71,7 @@ namespace DevExpress.XtraSpreadsheet
             _grille.CellFormatting += Grille_CellFormatting;
             _grille.CellBeginEdit += Grille_CellBeginEdit;
             _grille.RowPostPaint += Grille_RowPostPaint;
+            _grille.CellPainting += Grille_CellPainting;
             _onglets.Dock = DockStyle.Bottom;
             _onglets.GripStyle = ToolStripGripStyle.Hidden;
             Controls.Add(_grille);
@@ -223,6 +224,31 @@ namespace DevExpress.XtraSpreadsheet
                     if (cellule.Value.IsNumeric) e.CellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
                     break;
             }
+        }
+
+        /// <summary>Mono's grid leaves out a text wider or taller than its cell: such a text is drawn here, clipped to the cell.</summary>
+        private void Grille_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            string texte = Convert.ToString(e.FormattedValue, CultureInfo.CurrentCulture);
+            if (string.IsNullOrEmpty(texte)) return;
+            Size taille = TextRenderer.MeasureText(texte, e.CellStyle.Font);
+            if (taille.Width <= e.CellBounds.Width - 4 && taille.Height <= e.CellBounds.Height - 4) return;
+            e.Paint(e.ClipBounds, e.PaintParts & ~DataGridViewPaintParts.ContentForeground);
+            TextFormatFlags alignement = TextFormatFlags.Left;
+            if (e.CellStyle.Alignment == DataGridViewContentAlignment.MiddleCenter) alignement = TextFormatFlags.HorizontalCenter;
+            else if (e.CellStyle.Alignment == DataGridViewContentAlignment.MiddleRight) alignement = TextFormatFlags.Right;
+            Color couleur = (e.State & DataGridViewElementStates.Selected) != 0 ? e.CellStyle.SelectionForeColor : e.CellStyle.ForeColor;
+            TextRenderer.DrawText(e.Graphics, texte, e.CellStyle.Font, Rectangle.Inflate(e.CellBounds, -2, 0), couleur,
+                TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix | TextFormatFlags.SingleLine | alignement);
+            e.Handled = true;
+        }
+
+        /// <summary>A grid filled while hidden (in a tab page not shown) lays its scroll bars out only when asked again.</summary>
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (Visible) _grille.PerformLayout();
         }
 
         private void Grille_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)

@@ -112,16 +112,21 @@ namespace DevExpress.Spreadsheet
 
         public bool LoadDocument(byte[] buffer, DocumentFormat format)
         {
-            using (var flux = new MemoryStream(buffer))
-            {
-                Load(new XLWorkbook(flux));
-            }
+            // ClosedXML reads the stream it was opened from again when it saves, so the stream stays open
+            // until the next load.
+            var flux = new MemoryStream(buffer);
+            Load(new XLWorkbook(flux));
+            _source = flux;
             return true;
         }
+
+        private MemoryStream _source;
 
         private void Load(XLWorkbook classeur)
         {
             Xl?.Dispose();
+            _source?.Dispose();
+            _source = null;
             Xl = classeur;
             _feuilles.Clear();
             if (classeur.Worksheets.Count == 0) classeur.AddWorksheet("Sheet1");
@@ -155,7 +160,11 @@ namespace DevExpress.Spreadsheet
             }
         }
 
-        public void Dispose() => Xl?.Dispose();
+        public void Dispose()
+        {
+            Xl?.Dispose();
+            _source?.Dispose();
+        }
     }
 
     public class WorksheetCollection : IEnumerable<Worksheet>

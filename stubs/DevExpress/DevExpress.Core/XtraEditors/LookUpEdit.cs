@@ -79,7 +79,7 @@ namespace DevExpress.XtraEditors
             Liste.DataSource = null;
             Liste.DisplayMember = _proprietes.DisplayMember;
             Liste.ValueMember = _proprietes.ValueMember;
-            Liste.DataSource = _proprietes.DataSource;
+            Liste.DataSource = _proprietes.SourceListe;
             _chargement = false;
             Selectionner();
         }

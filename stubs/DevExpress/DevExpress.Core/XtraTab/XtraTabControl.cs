@@ -33,6 +33,10 @@ namespace DevExpress.XtraTab
 
         internal XtraTabControl TabControl { get; set; }
 
+        /// <summary>Only the selected page is shown: a page made visible from outside (a screen showing all its controls) stays hidden.</summary>
+        protected override void SetVisibleCore(bool value) =>
+            base.SetVisibleCore(value && (!(Parent is TabControl onglets) || onglets.SelectedTab == this));
+
         public new PageAppearance Appearance { get; } = new PageAppearance();
 
         public string Tooltip
@@ -44,7 +48,12 @@ namespace DevExpress.XtraTab
         public bool PageVisible
         {
             get => _pageVisible;
-            set { _pageVisible = value; TabControl?.Afficher(); }
+            set
+            {
+                if (_pageVisible == value) return;
+                _pageVisible = value;
+                TabControl?.Afficher();
+            }
         }
 
         public bool PageEnabled
@@ -111,8 +120,16 @@ namespace DevExpress.XtraTab
 
     public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
 
-    public class XtraTabControl : TabControl
+    public class XtraTabControl : TabControl, ISupportInitialize
     {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
         private XtraTabPage _courante;
         private bool _affichage;
 
@@ -153,24 +170,24 @@ namespace DevExpress.XtraTab
         internal void Afficher()
         {
             _affichage = true;
-            XtraTabPage courante = _courante;
+            XtraTabPage courante = SelectedTab as XtraTabPage ?? _courante;
             SuspendLayout();
             XtraTabPage[] visibles = TabPages.Pages.Where(p => p.PageVisible).ToArray();
-            foreach (TabPage page in base.TabPages.Cast<TabPage>().ToArray())
+            if (!base.TabPages.Cast<TabPage>().SequenceEqual(visibles))
             {
-                if (!visibles.Contains(page)) base.TabPages.Remove(page);
-            }
-            for (int i = 0; i < visibles.Length; i++)
-            {
-                int place = base.TabPages.IndexOf(visibles[i]);
-                if (place == i) continue;
-                if (place >= 0) base.TabPages.Remove(visibles[i]);
-                base.TabPages.Insert(i, visibles[i]);
+                base.TabPages.Clear();
+                foreach (XtraTabPage page in visibles) base.TabPages.Add(page);
             }
             ResumeLayout();
             if (courante != null && visibles.Contains(courante)) SelectedTab = courante;
             _affichage = false;
             _courante = SelectedTab as XtraTabPage;
+            MontrerSelection();
+        }
+
+        private void MontrerSelection()
+        {
+            foreach (TabPage page in base.TabPages) page.Visible = page == SelectedTab;
         }
 
         protected override void OnSelecting(TabControlCancelEventArgs e)
@@ -194,6 +211,7 @@ namespace DevExpress.XtraTab
             if (_affichage) return;
             XtraTabPage ancienne = _courante;
             _courante = SelectedTab as XtraTabPage;
+            MontrerSelection();
             if (ancienne != _courante) SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(ancienne, _courante));
         }
     }

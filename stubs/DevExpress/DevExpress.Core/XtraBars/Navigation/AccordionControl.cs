@@ -109,9 +109,10 @@ namespace DevExpress.XtraBars.Navigation
         }
         private AccordionControl _controle;
 
+        /// <summary>The caption; an element without one shows its tooltip's text.</summary>
         public string Text
         {
-            get => _text ?? Name;
+            get => _text ?? SuperTip?.Texte ?? string.Empty;
             set { _text = value; AccordionControl?.Disposer(); }
         }
 

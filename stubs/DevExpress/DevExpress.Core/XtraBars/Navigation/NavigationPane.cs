@@ -125,8 +125,16 @@ namespace DevExpress.XtraBars.Navigation
     }
 
     /// <summary>Shows its selected page and a strip of buttons, one per page.</summary>
-    public abstract class NavigationPageHost : Control
+    public abstract class NavigationPageHost : Control, ISupportInitialize
     {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
         private readonly FlowLayoutPanel _barre;
         private NavigationPageBase _selection;
 
@@ -226,8 +234,10 @@ namespace DevExpress.XtraBars.Navigation
                     Text = page.Caption,
                     Tag = page,
                     FlatStyle = FlatStyle.Flat,
-                    AutoSize = true,
-                    MinimumSize = new Size(_barre.FlowDirection == FlowDirection.TopDown ? 150 : 60, 28)
+                    AutoSize = _barre.FlowDirection != FlowDirection.TopDown,
+                    AutoEllipsis = true,
+                    Size = new Size(_barre.Width - 8, 36),
+                    MinimumSize = new Size(_barre.FlowDirection == FlowDirection.TopDown ? _barre.Width - 8 : 60, 28)
                 };
                 if (AppearanceButton.Normal.Options.UseFont && AppearanceButton.Normal.Font != null) bouton.Font = AppearanceButton.Normal.Font;
                 bouton.Click += (s, e) => SelectedPage = (NavigationPageBase)((Control)s).Tag;

@@ -13,6 +13,9 @@ namespace DevExpress.XtraEditors.Repository
 
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
 
+        /// <summary>The data source as a list; an enumerable that is not a list (a dictionary...) gives the list of its items.</summary>
+        internal object SourceListe => _dataSource is IList || _dataSource is IListSource || !(_dataSource is IEnumerable elements) ? _dataSource : new System.Collections.Generic.List<object>(System.Linq.Enumerable.Cast<object>(elements));
+
         internal void OnQueryPopUp(object editor, CancelEventArgs e) => QueryPopUp?.Invoke(editor, e);
 
         internal void OnClosed(object editor, ClosedEventArgs e) => Closed?.Invoke(editor, e);
@@ -41,7 +44,7 @@ namespace DevExpress.XtraEditors.Repository
 
         internal override string GetDisplayText(object value)
         {
-            if (ListBindingHelper.GetList(DataSource) is IList liste && value != null)
+            if (ListBindingHelper.GetList(SourceListe) is IList liste && value != null)
             {
                 PropertyDescriptorCollection proprietes = ListBindingHelper.GetListItemProperties(liste);
                 PropertyDescriptor valeur = proprietes.Find(ValueMember, true);

@@ -27,11 +27,14 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
             _bande = bande;
         }
 
+        /// <summary>A column added to a band leaves its former band and becomes a column of the band's view.</summary>
         protected override void InsertItem(int index, BandedGridColumn item)
         {
+            if (item.OwnerBand != null && item.OwnerBand != _bande) item.OwnerBand.Columns.Remove(item);
             item.OwnerBand = _bande;
             base.InsertItem(index, item);
-            _bande.View?.Appliquer();
+            if (_bande.View != null && !_bande.View.Columns.Contains(item)) _bande.View.Columns.Add(item);
+            else _bande.View?.Appliquer();
         }
     }
 
@@ -101,6 +104,10 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         {
             item.View = _vue;
             base.InsertItem(index, item);
+            foreach (BandedGridColumn colonne in item.Columns)
+            {
+                if (!_vue.Columns.Contains(colonne)) _vue.Columns.Add(colonne);
+            }
             _vue.Appliquer();
         }
 

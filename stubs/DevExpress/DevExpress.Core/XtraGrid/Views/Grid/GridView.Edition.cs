@@ -387,17 +387,19 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (rowHandle >= 0 && rowHandle < _grille.Rows.Count) _grille.Rows[rowHandle].Selected = false;
         }
 
-        /// <summary>The rows to show: a DataTable is shown through the view's own DataView, sorted by the columns'
-        /// sort orders and filtered by the view's filter; other sources are shown as they are.</summary>
+        /// <summary>The rows to show: a DataTable whose view sorts columns or filters rows is shown through the view's own
+        /// DataView, sorted by the columns' sort orders and filtered by the view's filter; otherwise the source is shown as
+        /// it is (a DataTable through its DefaultView, so that its sort applies).</summary>
         private object SourceAffichee()
         {
             object source = GridControl?.DataSource;
             if (!(source is DataTable table)) return source;
-            if (_vue == null || _vue.Table != table) _vue = new DataView(table);
             string tri = string.Join(", ", Columns.Where(c => c.SortOrder != ColumnSortOrder.None && table.Columns.Contains(c.FieldName ?? string.Empty))
                                                   .OrderBy(c => c.GroupIndex < 0 ? int.MaxValue : c.GroupIndex)
                                                   .ThenBy(c => SortInfo.Select(i => i.Column).ToList().IndexOf(c))
                                                   .Select(c => "[" + c.FieldName + "]" + (c.SortOrder == ColumnSortOrder.Descending ? " DESC" : string.Empty)));
+            if (tri.Length == 0 && string.IsNullOrEmpty(FiltreLignes)) return table;
+            if (_vue == null || _vue.Table != table) _vue = new DataView(table);
             try
             {
                 _vue.Sort = tri;
@@ -410,16 +412,17 @@ namespace DevExpress.XtraGrid.Views.Grid
             return _vue;
         }
 
-        /// <summary>The DataGridView column that shows a view column with its editor.</summary>
+        /// <summary>The DataGridView column that shows a view column with its editor (a read-only lookup shows its display text).</summary>
         private DataGridViewColumn CreerColonne(GridColumn colonne, bool booleen)
         {
             DataGridViewColumn affichee;
-            if (colonne.ColumnEdit is RepositoryItemLookUpEditBase lookup)
+            bool lectureSeule = !OptionsBehavior.Editable || OptionsBehavior.ReadOnly || colonne.OptionsColumn.ReadOnly || !colonne.OptionsColumn.AllowEdit;
+            if (colonne.ColumnEdit is RepositoryItemLookUpEditBase suivi && _editeursSuivis.Add(suivi)) suivi.Changed += (s, e) => Appliquer();
+            if (colonne.ColumnEdit is RepositoryItemLookUpEditBase lookup && !lectureSeule)
             {
-                if (_editeursSuivis.Add(lookup)) lookup.Changed += (s, e) => Appliquer();
                 affichee = new DataGridViewComboBoxColumn
                 {
-                    DataSource = lookup.DataSource is DataTable t ? t.DefaultView : lookup.DataSource,
+                    DataSource = lookup.DataSource is DataTable t ? t.DefaultView : lookup.SourceListe,
                     ValueMember = lookup.ValueMember,
                     DisplayMember = lookup.DisplayMember,
                     DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing,
@@ -464,7 +467,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             _grille.SelectionMode = OptionsSelection.MultiSelect && OptionsSelection.MultiSelectMode == GridMultiSelectMode.CellSelect ? DataGridViewSelectionMode.CellSelect
                                   : editable ? DataGridViewSelectionMode.RowHeaderSelect : DataGridViewSelectionMode.FullRowSelect;
             _grille.EditMode = editable ? DataGridViewEditMode.EditOnEnter : DataGridViewEditMode.EditProgrammatically;
-            if (Appearance.Empty.Options.UseBackColor) _grille.BackgroundColor = Appearance.Empty.BackColor;
+            if (Appearance.Empty.Options.UseBackColor && Appearance.Empty.BackColor.A == 255) _grille.BackgroundColor = Appearance.Empty.BackColor;
             if (Appearance.Row.Options.UseBackColor) _grille.DefaultCellStyle.BackColor = Appearance.Row.BackColor;
         }
 
@@ -472,6 +475,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (e.RowIndex < 0 || e.ColumnIndex < 0 || _construction) return;
             var colonne = (GridColumn)_grille.Columns[e.ColumnIndex].Tag;
+            if (colonne.ColumnEdit is RepositoryItemLookUpEditBase lookup)
+            {
+                // The cell holds the value member; it shows the display member of the matching item.
+                e.Value = lookup.GetDisplayText(e.Value);
+                e.FormattingApplied = true;
+            }
             string format = colonne.DisplayFormat.FormatString;
             if (!string.IsNullOrEmpty(format) && format.Contains("{") && e.Value != null && !(e.Value is DBNull))
             {
