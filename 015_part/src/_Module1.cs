@@ -516,12 +516,12 @@ internal partial class Module1
 	{
 		// The new wrapper is built around pClrObj and then assigned back to it, linking the native
 		// object and its managed wrapper.
-		AssignClrObject(pClrObj, new Mogre.BillboardChain(pClrObj));
+		pog(pClrObj, new Mogre.BillboardChain(pClrObj));
 	}
 
 	internal static unsafe void CreateBillboardChainFactoryWrapper(CLRObject* pClrObj)
 	{
-		AssignClrObject(pClrObj, new Mogre.BillboardChainFactory(pClrObj));
+		pog(pClrObj, new Mogre.BillboardChainFactory(pClrObj));
 	}
 
 	internal static unsafe RenderQueueListenerHandle* AllocateBillboardChainListenerHandle(RenderQueueListenerHandle* a, Mogre.IRenderQueueListener_Receiver t)
@@ -974,22 +974,22 @@ internal partial class Module1
 
 	internal static unsafe void CreateBillboardParticleRendererWrapper(CLRObject* pClrObj)
 	{
-		AssignClrObject(pClrObj, new Mogre.BillboardParticleRenderer(pClrObj));
+		pog(pClrObj, new Mogre.BillboardParticleRenderer(pClrObj));
 	}
 
 	internal static unsafe void CreateBillboardSetWrapper(CLRObject* pClrObj)
 	{
-		AssignClrObject(pClrObj, new Mogre.BillboardSet(pClrObj));
+		pog(pClrObj, new Mogre.BillboardSet(pClrObj));
 	}
 
 	internal static unsafe void CreateBillboardSetFactoryWrapper(CLRObject* pClrObj)
 	{
-		AssignClrObject(pClrObj, new Mogre.BillboardSetFactory(pClrObj));
+		pog(pClrObj, new Mogre.BillboardSetFactory(pClrObj));
 	}
 
 	internal static unsafe void CreateBoneWrapper(CLRObject* pClrObj)
 	{
-		AssignClrObject(pClrObj, new Mogre.Bone(pClrObj));
+		pog(pClrObj, new Mogre.Bone(pClrObj));
 	}
 
 	internal static unsafe void* DeleteCen(NativeBlocks.NativeCen* a, uint A_0)
@@ -1028,12 +1028,12 @@ internal partial class Module1
 
 	internal static unsafe void CreateBorderPanelOverlayElementWrapper(CLRObject* pClrObj)
 	{
-		AssignClrObject(pClrObj, new Mogre.BorderPanelOverlayElement(pClrObj));
+		pog(pClrObj, new Mogre.BorderPanelOverlayElement(pClrObj));
 	}
 
 	internal static unsafe void CreateBorderRenderableWrapper(CLRObject* pClrObj)
 	{
-		AssignClrObject(pClrObj, new Mogre.BorderRenderable(pClrObj));
+		pog(pClrObj, new Mogre.BorderRenderable(pClrObj));
 	}
 
 	internal static unsafe void ReleaseCfh(NativeBlocks.NativeCfh* a)
@@ -1130,7 +1130,7 @@ internal partial class Module1
 
 	internal static unsafe void CreateCameraWrapper(CLRObject* pClrObj)
 	{
-		AssignClrObject(pClrObj, new Mogre.Camera(pClrObj));
+		pog(pClrObj, new Mogre.Camera(pClrObj));
 	}
 
 	internal static unsafe ViewportListenerHandle* AllocateViewportListenerHandle(ViewportListenerHandle* a, Mogre.IViewport_Listener_Receiver t)
@@ -1208,12 +1208,12 @@ internal partial class Module1
 
 	internal static unsafe void CreateCodecDataWrapper(CLRObject* pClrObj)
 	{
-		AssignClrObject(pClrObj, new Mogre.Codec.CodecData(pClrObj));
+		pog(pClrObj, new Mogre.Codec.CodecData(pClrObj));
 	}
 
 	internal static unsafe void CreateCodecWrapper(CLRObject* pClrObj)
 	{
-		AssignClrObject(pClrObj, new Mogre.Codec(pClrObj));
+		pog(pClrObj, new Mogre.Codec(pClrObj));
 	}
 
 	/// <summary>
@@ -1392,7 +1392,7 @@ internal partial class Module1
 
 	internal static unsafe void CreateCompositionTechniqueWrapper(CLRObject* pClrObj)
 	{
-		AssignClrObject(pClrObj, new Mogre.CompositionTechnique(pClrObj));
+		pog(pClrObj, new Mogre.CompositionTechnique(pClrObj));
 	}
 
 	internal static unsafe void ReleaseCnn(NativeBlocks.NativeLayout006* a)
@@ -1483,7 +1483,7 @@ internal partial class Module1
 
 	internal static unsafe void CreateCompositorWrapper(CLRObject* pClrObj)
 	{
-		AssignClrObject(pClrObj, new Mogre.Compositor(pClrObj));
+		pog(pClrObj, new Mogre.Compositor(pClrObj));
 	}
 
 	internal static unsafe RenderTargetListenerHandle* AllocateRenderTargetListenerHandle(RenderTargetListenerHandle* a, Mogre.IRenderTargetListener_Receiver t)
@@ -1586,7 +1586,7 @@ internal partial class Module1
 
 	internal static unsafe void CreateCompositorChainWrapper(CLRObject* pClrObj)
 	{
-		AssignClrObject(pClrObj, new Mogre.CompositorChain(pClrObj));
+		pog(pClrObj, new Mogre.CompositorChain(pClrObj));
 	}
 
 	internal static unsafe CompositorInstanceListenerHandle* AllocateCompositorInstanceListenerHandle(CompositorInstanceListenerHandle* a, Mogre.ICompositorInstance_Listener_Receiver t)
