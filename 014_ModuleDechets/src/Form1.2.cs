@@ -535,7 +535,7 @@ namespace ModuleDechets
 			{
 				if (e.NewActiveSheetName == clsUtilsChroniqueDechets._NomOngletTravail)
 				{
-					grbFiltre.Visible = false;
+					grbFiltre.Visible = true;
 				}
 				else
 				{
