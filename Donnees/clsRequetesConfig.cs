@@ -56,6 +56,6 @@ namespace Donnees
         }
 
         public static DataTable ChargerIDTSite(int va_I_IdSite)
-            => Charger("SELECT id, description, id_site, seuil_orange, seuil_rouge FROM idt WHERE id_site = @site ORDER BY description", P("@site", va_I_IdSite));
+            => Charger("SELECT id, description, id_site, seuil_orange, seuil_rouge, capacite FROM idt WHERE id_site = @site ORDER BY description", P("@site", va_I_IdSite));
     }
 }

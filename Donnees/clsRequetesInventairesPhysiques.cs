@@ -23,13 +23,13 @@ namespace Donnees
             => clsRequetesChronique.EnregistrerValeursColonne("data_colonne_dim", va_I_IdColonne, va_I_Valeurs);
 
         public static DataTable ChargerAssociationSitesDIMCyreTor()
-            => Charger("SELECT id, code_dim, id_site FROM assoc_site_dim ORDER BY code_dim");
+            => Charger("SELECT code_dim, id_site FROM assoc_site_dim ORDER BY code_dim");
 
         public static DataTable ChargerAssociationLocauxDIMCyreTor()
-            => Charger("SELECT id, code_dim, id_local FROM assoc_local_dim ORDER BY code_dim");
+            => Charger("SELECT code_dim, id_local FROM assoc_local_dim ORDER BY code_dim");
 
         public static DataTable ChargerAssociationExutoires()
-            => Charger("SELECT id, code_exutoire, id_exutoire FROM assoc_exutoire ORDER BY code_exutoire");
+            => Charger("SELECT code_exutoire, id_exutoire FROM assoc_exutoire ORDER BY code_exutoire");
 
         public static DataTable ChargerAssociationDonneesWasteApp()
             => Charger("SELECT id, id_exutoire, libelle, code, id_nature, id_sous_nature FROM assoc_donnees_wasteapp ORDER BY id");

@@ -88,7 +88,7 @@ namespace ModuleDechets
             return vl_Connection != null && vc_Items.TryGetValue((int)vl_Connection["id_item_destination"], out LogigrammeItem vl_Suivant) ? vl_Suivant : null;
         }
 
-        /// <summary>Vrai ou faux selon la condition, null quand elle ne peut pas être évaluée sur la ligne (donnée manquante).</summary>
+        /// <summary>Vrai ou faux selon la condition, null quand elle ne peut pas être décidée sur la ligne (donnée manquante).</summary>
         private bool? EvaluerCondition(LogigrammeItem va_I_Item, DataRow va_I_Row)
         {
             if (va_I_Item.IdConditionPredefinie != -1)
@@ -107,7 +107,8 @@ namespace ModuleDechets
                 if (vl_Valeur == null || vl_Valeur is DBNull) vl_Manquant = true;
                 return vl_Valeur;
             });
-            return vl_Manquant && !vl_TesteVide ? (bool?)null : vl_Resultat;
+            // Missing data leaves a condition undecided unless it holds anyway (e.g. the other side of an Or).
+            return vl_Manquant && !vl_TesteVide && !vl_Resultat ? (bool?)null : vl_Resultat;
         }
 
         /// <summary>Valeur d'une colonne de la ligne, le nom pouvant aussi être celui d'une colonne de la grille.</summary>

@@ -1303,9 +1303,6 @@ namespace ModuleDechets
                 else if (va_I_TypeModif == (int)_TYPE_MODIF.E_MODIF_COMPO_CHIMIQUE && vf_ListeIdEquipements.Count > 0)
                 {
                     Donnees.clsRequetesInventairesPhysiques.ModifierEquipement(vf_ListeIdEquipements, DIMCol.CYRETOR_id_compo_chimique, vc_NewIdSpectreOuCompo);
-                    // Element columns are refilled so the grid shows the new composition's mg/kg
-                    // values.
-                    ChargerComposChimiquesDansDataTable(vf_ListeIdEquipements);
                 }
                 else if (va_I_TypeModif == (int)_TYPE_MODIF.E_MODIF_NATURE)
                 {
@@ -1354,6 +1351,11 @@ namespace ModuleDechets
                     }
                 }
                 bandedGridViewDonnees.EndDataUpdate();
+                // Element columns are refilled once the rows hold the new composition, so the grid shows its mg/kg values.
+                if (va_I_TypeModif == (int)_TYPE_MODIF.E_MODIF_COMPO_CHIMIQUE)
+                {
+                    ChargerComposChimiquesDansDataTable(vf_ListeIdEquipements);
+                }
 
                 //suppression des réponses du SP incompatibles avec le type de modif
                 if (va_I_TypeModif != (int)_TYPE_MODIF.E_MODIF_AFFAIRE_TECHNIQUE && va_I_TypeModif != (int)_TYPE_MODIF.E_MODIF_CATEGORISATION)

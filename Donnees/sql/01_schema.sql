@@ -26,7 +26,7 @@ CREATE TABLE orientation_filiere_chronique (id serial PRIMARY KEY, id_typologie 
 -- Conditionnement
 CREATE TABLE conteneur (id serial PRIMARY KEY, description text NOT NULL, densite_moy numeric, eligible_chronique boolean NOT NULL DEFAULT true,
     masse_max numeric, volume_max numeric);
-CREATE TABLE idt (id serial PRIMARY KEY, id_site int, description text NOT NULL, seuil_orange numeric, seuil_rouge numeric);
+CREATE TABLE idt (id serial PRIMARY KEY, id_site int, description text NOT NULL, seuil_orange numeric, seuil_rouge numeric, capacite numeric);
 CREATE TABLE regle_conditionnement (id serial PRIMARY KEY, id_site int NOT NULL, condition text, display_condition text, id_colis int,
     id_idt int, commentaires text, regle_desactivee boolean NOT NULL DEFAULT false);
 CREATE TABLE regle_defaut (id serial PRIMARY KEY, id_site int NOT NULL UNIQUE, id_colis int, id_idt int);

@@ -33,7 +33,7 @@ INSERT INTO conf_regle_filiere (id_nature, id_sous_nature, id_exutoire_tfa, id_e
 -- masse_max en kg, volume_max en m3 (capacité d'un colis, lue par le calcul du nombre de colis des chroniques)
 INSERT INTO conteneur (id, description, densite_moy, eligible_chronique, masse_max, volume_max) VALUES
 (1, 'Big-bag', 1.2, true, 1000, 1), (2, 'Caisson 5 m3', 2.5, true, 10000, 5), (3, 'Fût 200 L', 0.8, true, 300, 0.2), (4, 'Conteneur vrac 12 t', 3.0, false, 12000, 20);
-INSERT INTO idt (id, id_site, description, seuil_orange, seuil_rouge) VALUES (1, 1, 'IDT Nord', 20, 10), (2, 1, 'IDT Sud', 15, 5), (3, 2, 'IDT Est', 20, 10);
+INSERT INTO idt (id, id_site, description, seuil_orange, seuil_rouge, capacite) VALUES (1, 1, 'IDT Nord', 20, 10, 25), (2, 1, 'IDT Sud', 15, 5, 16), (3, 2, 'IDT Est', 20, 10, 40);
 INSERT INTO regle_conditionnement (id_site, condition, display_condition, id_colis, id_idt) VALUES
 (1, '[id_typologie] = 1 And [id_nature] = 1', 'Typologie = TFA Et Nature = Métaux', 1, 1),
 (1, '[id_typologie] = 2 And [id_nature] = 2', 'Typologie = FMA-VC Et Nature = Gravats', 3, 2);
@@ -242,10 +242,23 @@ INSERT INTO ligne_inventaire_dechets (id_inventaire_dechets, site, affaire, cate
 (1, 1, 1, 1, 'Vrac', 1, 1, 1, 100, 30, 2, 'NON', 'NON'),
 (1, 1, 2, 2, 'Conditionné', 2, 2, 3, 40, 0, 1, 'OUI', 'NON');
 
--- Logigramme de colisage (types d'éléments : 0 point d'entrée, 2 conteneur)
-INSERT INTO logigramme_dechet (id, description, id_exutoire, actif) VALUES (1, 'Colisage CIRES', 1, true);
-INSERT INTO logigramme_dechet_item (id, id_logigramme, type, description, id_conteneur, position_y) VALUES (1, 1, 0, 'Entrée', -1, 0), (2, 1, 2, 'Big-bag', 1, 100);
-INSERT INTO logigramme_dechet_connection (id_logigramme, id_item_source, id_item_destination) VALUES (1, 1, 2);
+-- Logigrammes de colisage (types d'éléments : 0 point d'entrée, 1 condition, 2 conteneur, 3 cas particulier, 4 lien vers un logigramme ;
+-- chemin 0 "OUI", 1 "NON" ; id_condition_predefinie 1 : activité massique inférieure au seuil d'enrobage)
+INSERT INTO logigramme_dechet (id, description, id_exutoire, actif) VALUES (1, 'Colisage CIRES', 1, true), (2, 'Colisage CENTRACO', 2, true);
+INSERT INTO logigramme_dechet_item (id, id_logigramme, type, description, commentaires, condition, display_condition, id_condition_predefinie,
+    chemin_par_defaut, id_conteneur, id_prochain_logigramme, position_x, position_y) VALUES
+(1, 1, 0, 'Entrée', NULL, NULL, NULL, -1, 0, -1, -1, 200, 20),
+(3, 1, 1, 'Masse > 1 t ?', NULL, '[physique_masse] > 1000', 'Masse > 1000', -1, 1, -1, -1, 200, 120),
+(4, 1, 1, 'DNIE ?', NULL, '[autre_dnie] = ''OUI''', 'Dnie = OUI', -1, 1, -1, -1, 20, 220),
+(2, 1, 2, 'Big-bag', NULL, NULL, NULL, -1, 0, 1, -1, 20, 340),
+(5, 1, 2, 'Caisson 5 m3', NULL, NULL, NULL, -1, 0, 2, -1, 380, 220),
+(6, 1, 3, 'Hors colisage CIRES', 'Déchet non irradiant : filière conventionnelle à étudier', NULL, NULL, -1, 0, -1, -1, 220, 340),
+(7, 2, 0, 'Entrée', NULL, NULL, NULL, -1, 0, -1, -1, 200, 20),
+(8, 2, 1, 'Sous le seuil d''enrobage ?', NULL, NULL, NULL, 1, 1, -1, -1, 200, 120),
+(9, 2, 2, 'Fût 200 L', NULL, NULL, NULL, -1, 0, 3, -1, 20, 240),
+(10, 2, 4, 'Vers colisage CIRES', NULL, NULL, NULL, -1, 0, -1, 1, 380, 240);
+INSERT INTO logigramme_dechet_connection (id_logigramme, id_item_source, id_item_destination, chemin) VALUES
+(1, 1, 3, 0), (1, 3, 5, 0), (1, 3, 4, 1), (1, 4, 6, 0), (1, 4, 2, 1), (2, 7, 8, 0), (2, 8, 9, 0), (2, 8, 10, 1);
 
 INSERT INTO etat_historisation (id, description) VALUES (1, 'À transmettre'), (2, 'Transmis'), (3, 'Erreur de transmission');
 

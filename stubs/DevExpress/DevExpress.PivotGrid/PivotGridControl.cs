@@ -381,7 +381,7 @@ namespace DevExpress.XtraPivotGrid
                         cas.Nombre = valeur(l, placesC[k2], d);
                         cas.Texte = cas.Nombre.HasValue ? Formate(donnees[d], cas.Nombre.Value) : string.Empty;
                         cas.Total = l.Type != PivotGridValueType.Value || placesC[k2].Type != PivotGridValueType.Value;
-                        var apparence = new AppearanceObject { Font = Font };
+                        var apparence = new AppearanceObject { Font = _grille.DefaultCellStyle.Font ?? Font };
                         if (cas.Total && l.Type != PivotGridValueType.GrandTotal && placesC[k2].Type != PivotGridValueType.GrandTotal)
                         {
                             apparence.BackColor = Appearance.TotalCell.BackColor;

@@ -153,11 +153,12 @@ namespace DevExpress.Spreadsheet
 
         private byte[] Save(bool evaluer)
         {
-            using (var flux = new MemoryStream())
-            {
-                Xl.SaveAs(flux, new SaveOptions { EvaluateFormulasBeforeSaving = evaluer });
-                return flux.ToArray();
-            }
+            // ClosedXML reads the stream it last saved to again at the next save: that one stays open instead.
+            var flux = new MemoryStream();
+            Xl.SaveAs(flux, new SaveOptions { EvaluateFormulasBeforeSaving = evaluer });
+            _source?.Dispose();
+            _source = flux;
+            return flux.ToArray();
         }
 
         public void Dispose()

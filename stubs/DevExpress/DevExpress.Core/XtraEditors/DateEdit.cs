@@ -22,7 +22,9 @@ namespace DevExpress.XtraEditors
             {
                 return true;
             }
-            bool ok = DateTime.TryParse(texte, CultureInfo.CurrentCulture, DateTimeStyles.None, out DateTime date);
+            // Also text in the edit format, such as a year alone for "yyyy".
+            bool ok = DateTime.TryParse(texte, CultureInfo.CurrentCulture, DateTimeStyles.None, out DateTime date)
+                || (!string.IsNullOrEmpty(Properties.EditFormat.FormatString) && DateTime.TryParseExact(texte.Trim(), Properties.EditFormat.FormatString, CultureInfo.CurrentCulture, DateTimeStyles.None, out date));
             valeur = date;
             return ok;
         }

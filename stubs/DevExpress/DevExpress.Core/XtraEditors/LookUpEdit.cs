@@ -124,8 +124,29 @@ namespace DevExpress.XtraEditors
         private GridLookUpEdit(RepositoryItemGridLookUpEdit proprietes) : base(proprietes)
         {
             Properties = proprietes;
+            EditValueChanged += (s, e) => FocaliserVuePopup();
         }
 
         public RepositoryItemGridLookUpEdit Properties { get; }
+
+        private DevExpress.XtraGrid.GridControl _grillePopup;
+
+        /// <summary>The popup view shows the data source, its focused row being the chosen one, as when the list closes.</summary>
+        private void FocaliserVuePopup()
+        {
+            DevExpress.XtraGrid.Views.Grid.GridView vue = Properties.PopupView;
+            if (vue == null) return;
+            if (_grillePopup == null)
+            {
+                _grillePopup = new DevExpress.XtraGrid.GridControl { Visible = false };
+                Controls.Add(_grillePopup);
+                _grillePopup.MainView = vue;
+            }
+            if (_grillePopup.DataSource != Properties.DataSource) _grillePopup.DataSource = Properties.DataSource;
+            for (int i = 0; i < vue.RowCount; i++)
+            {
+                if (Equals(vue.GetRowCellValue(i, Properties.ValueMember), EditValue)) vue.FocusedRowHandle = i;
+            }
+        }
     }
 }

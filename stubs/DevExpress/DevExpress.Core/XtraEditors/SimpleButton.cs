@@ -77,6 +77,12 @@ namespace DevExpress.XtraEditors
             set => SetStyle(ControlStyles.Selectable, value);
         }
 
+        /// <summary>Clicks the button when it is shown and enabled, even if it takes no focus (Button.PerformClick needs a selectable button).</summary>
+        public new void PerformClick()
+        {
+            if (Visible && Enabled) OnClick(EventArgs.Empty);
+        }
+
         public string ToolTip
         {
             get => _toolTip;

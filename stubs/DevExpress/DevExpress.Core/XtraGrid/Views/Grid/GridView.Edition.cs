@@ -206,6 +206,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public int SelectedRowsCount => GetSelectedRows().Length;
 
+        private static bool Vide(object valeur) => valeur == null || valeur is DBNull || valeur is string texte && texte.Length == 0;
+
         /// <summary>Hooks the DataGridView's events to the view's events; called once by the constructor.</summary>
         private void Brancher()
         {
@@ -231,9 +233,33 @@ namespace DevExpress.XtraGrid.Views.Grid
                     _grille.CommitEdit(DataGridViewDataErrorContexts.Commit);
                 }
             };
+            // Mono's combo box editing control does not report a user's choice as a dirty cell: the choice is reported here once the editor is shown.
+            ComboBox listePrete = null;
+            var listesSuivies = new HashSet<ComboBox>();
+            _grille.EditingControlShowing += (s, e) =>
+            {
+                listePrete = e.Control as ComboBox;
+                if (listePrete != null && listesSuivies.Add(listePrete))
+                {
+                    ComboBox liste = listePrete;
+                    liste.SelectedIndexChanged += (s2, e2) =>
+                    {
+                        if (liste != listePrete || _grille.EditingControl != liste || _grille.CurrentCell == null) return;
+                        OnCellValueChanging(new CellValueChangedEventArgs(_grille.CurrentCell.RowIndex, (GridColumn)_grille.Columns[_grille.CurrentCell.ColumnIndex].Tag, liste.SelectedValue));
+                        _grille.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                    };
+                }
+            };
+            _grille.CellEndEdit += (s, e) => listePrete = null;
+            // Mono commits an edited cell that kept its value as a change (e.g. when the form closes): that is no change.
+            (int, int, object) avantEdition = (-1, -1, null);
+            _grille.CellBeginEdit += (s, e) => avantEdition = (e.RowIndex, e.ColumnIndex, _grille.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
             _grille.CellValueChanged += (s, e) =>
             {
                 if (e.RowIndex < 0 || e.ColumnIndex < 0 || _construction) return;
+                object valeurCellule = _grille.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+                if (avantEdition.Item1 == e.RowIndex && avantEdition.Item2 == e.ColumnIndex && (Equals(avantEdition.Item3, valeurCellule) || Vide(avantEdition.Item3) && Vide(valeurCellule))) return;
+                if (avantEdition.Item1 == e.RowIndex && avantEdition.Item2 == e.ColumnIndex) avantEdition.Item3 = valeurCellule;
                 OnCellValueChanged(new CellValueChangedEventArgs(e.RowIndex, (GridColumn)_grille.Columns[e.ColumnIndex].Tag, _grille.Rows[e.RowIndex].Cells[e.ColumnIndex].Value));
             };
             _grille.RowValidating += (s, e) =>

@@ -64,8 +64,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
+        /// <summary>Rows selected, or holding a selected cell (as IsRowSelected).</summary>
         public int[] GetSelectedRows() =>
-            _grille.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).OrderBy(i => i).ToArray();
+            _grille.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).Concat(_grille.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex)).Distinct().OrderBy(i => i).ToArray();
 
         public GridHitInfo CalcHitInfo(Point pt)
         {
