@@ -561,7 +561,7 @@ namespace ModuleDechets
                             return;
                     }                        
                 }
-                if (_MAJPhysique && vc_DataSet.DSet.HasChanges())
+                if (_MAJPhysique && vc_DataSet?.DSet.HasChanges() == true)
                 {
                     if (this.vc_TabCourant!= xtraTabPageAssoc) // on exclut l'onglet Associations car il est non concerné par les suppressions
                     {

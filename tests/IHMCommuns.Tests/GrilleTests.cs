@@ -1,6 +1,8 @@
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using ClosedXML.Excel;
 using DevExpress.Export;
 using DevExpress.XtraEditors.Repository;
@@ -99,6 +101,46 @@ namespace IHMCommuns.Tests
                 Assert.Equal(2, vl_Vue.FocusedRowHandle);
                 Assert.Equal(0, OutilsIHM.GetSelectedRowIndex(vl_Vue));
                 Assert.Same(vl_Colis.Rows[0], OutilsIHM.GetCurrentDataRow(vl_Vue));
+            }
+        }
+
+        [Fact]
+        public void SeuleUneLigneModifieeEstValidee()
+        {
+            using (GridControl vl_Grille = Grille(out GridView vl_Vue, out _))
+            using (var vl_Form = new Form())
+            {
+                var vl_Validees = new List<int>();
+                vl_Vue.ValidateRow += (s, e) => vl_Validees.Add(e.RowHandle);
+                var vl_Bouton = new Button { Dock = DockStyle.Bottom };
+                vl_Grille.Dock = DockStyle.Fill;
+                vl_Form.Controls.Add(vl_Grille);
+                vl_Form.Controls.Add(vl_Bouton);
+                vl_Form.Show();
+                var vl_Cellules = (DataGridView)typeof(GridView).GetField("_grille", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(vl_Vue);
+                void Attendre() { for (int i = 0; i < 5; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); } }
+
+                // Viewed, left, scrolled to another row and left again without a change: no row is validated.
+                foreach (int vl_Ligne in new[] { 0, 2 })
+                {
+                    vl_Cellules.Focus();
+                    vl_Vue.FocusedRowHandle = vl_Ligne;
+                    Attendre();
+                    Assert.True(vl_Bouton.Focus());
+                    Attendre();
+                }
+                Assert.Empty(vl_Validees);
+
+                // A name typed in the second row: the row is validated when the grid is left.
+                vl_Cellules.Focus();
+                vl_Cellules.CurrentCell = vl_Cellules.Rows[1].Cells[vl_Cellules.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == "nom").Index];
+                vl_Cellules.BeginEdit(true);
+                vl_Cellules.EditingControl.Text = "Conteneur";
+                vl_Cellules.EndEdit();
+                Attendre();
+                Assert.True(vl_Bouton.Focus());
+                Attendre();
+                Assert.Equal(new[] { 1 }, vl_Validees);
             }
         }
     }

@@ -145,5 +145,27 @@ namespace ModuleDechets.Tests
                 vl_Ecran.Form.Dispose();
             }
         }
+
+        [Fact]
+        public void LogigrammeEnregistreSansSite_PuisEcranFerme()
+        {
+            Ecran.Preparer();
+            Global.vg_UserConnecte = "admin";
+            clsRequetesConfig.ChargerDroitsUtilisateurConnecte();
+            using (var vl_Form = new frmModuleDechetsConfig())
+            {
+                vl_Form.Show();
+                Ecran.Attendre();
+                // The rules tab opens on the flowchart page, with no site chosen.
+                Ecran.Champ<XtraTabControl>(vl_Form, "xtraTabPrincipal").SelectedTabPage = Ecran.Champ<XtraTabPage>(vl_Form, "xtraTabPageReglesConditionnement");
+                Ecran.Attendre();
+
+                var vl_Messages = Ecran.Repondre(() => Ecran.Champ<Button>(vl_Form, "cmdOK").PerformClick());
+
+                Assert.DoesNotContain(vl_Messages, m => m.StartsWith("ERREUR"));
+                Assert.Equal(Dictionnaire.DictionnaireAppli.GetValeur("Save_Done"), vl_Messages.Last());
+                Assert.Empty(Ecran.Repondre(() => vl_Form.Close()));
+            }
+        }
     }
 }

@@ -419,10 +419,12 @@ namespace DevExpress.XtraEditors
         {
             using (var dialogue = new Form { Text = caption, StartPosition = FormStartPosition.CenterParent, FormBorderStyle = FormBorderStyle.FixedDialog, MinimizeBox = false, MaximizeBox = false, ShowInTaskbar = false })
             {
-                var boutons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 36 };
+                // Mono validates before a click unless the button and the panel holding it both skip validation.
+                var boutons = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 36, CausesValidation = false };
                 void Ajouter(string texte, DialogResult resultat)
                 {
-                    var bouton = new Button { Text = texte, DialogResult = resultat };
+                    // Cancel leaves the dialog without validating its fields.
+                    var bouton = new Button { Text = texte, DialogResult = resultat, CausesValidation = resultat != DialogResult.Cancel };
                     boutons.Controls.Add(bouton);
                     if (resultat == DialogResult.OK || resultat == DialogResult.Yes) dialogue.AcceptButton = bouton;
                     if (resultat == DialogResult.Cancel || resultat == DialogResult.No) dialogue.CancelButton = bouton;

@@ -11,6 +11,8 @@ namespace DevExpress.XtraGrid
         internal GridControlNavigator(GridControl grid)
         {
             Height = 28;
+            // Mono validates the grid before a click unless the button and the bar holding it both skip validation.
+            CausesValidation = false;
             Buttons = new NavigatorButtons(this, grid);
         }
 
@@ -95,7 +97,8 @@ namespace DevExpress.XtraGrid
         {
             _boutons = boutons;
             _texte = texte;
-            _bouton = new Button { Text = texte, Width = 32, Height = 22, Margin = new Padding(1) };
+            // The navigator is part of the grid: cancelling the row's edit does not first validate the row.
+            _bouton = new Button { Text = texte, Width = 32, Height = 22, Margin = new Padding(1), CausesValidation = texte != "X" };
             _bouton.Click += (s, e) => action();
             barre.Controls.Add(_bouton);
         }

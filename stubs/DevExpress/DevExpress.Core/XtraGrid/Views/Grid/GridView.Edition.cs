@@ -253,7 +253,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             _grille.CellEndEdit += (s, e) => listePrete = null;
             // Mono commits an edited cell that kept its value as a change (e.g. when the form closes): that is no change.
             (int, int, object) avantEdition = (-1, -1, null);
-            _grille.CellBeginEdit += (s, e) => avantEdition = (e.RowIndex, e.ColumnIndex, _grille.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+            _grille.CellBeginEdit += (s, e) =>
+            {
+                avantEdition = (e.RowIndex, e.ColumnIndex, _grille.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+                if (Ligne(e.RowIndex) is DataRowView vue && !vue.IsEdit) vue.BeginEdit();
+            };
             _grille.CellValueChanged += (s, e) =>
             {
                 if (e.RowIndex < 0 || e.ColumnIndex < 0 || _construction) return;
@@ -319,7 +323,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         private bool ValiderLigneEditee(int rowHandle)
         {
             if (_validation || rowHandle < 0 || rowHandle >= _grille.Rows.Count) return true;
-            bool editee = Ligne(rowHandle) is DataRowView vue ? vue.IsEdit || vue.IsNew : _grille.IsCurrentRowDirty;
+            // The DataGridView begins an edit on the row it enters: the row is edited only where a value was changed.
+            bool editee = Ligne(rowHandle) is DataRowView vue ? vue.IsNew || vue.IsEdit && ValeurChangee(vue.Row) : _grille.IsCurrentRowDirty;
             if (!editee) return true;
             _validation = true;
             try
@@ -336,6 +341,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                 _validation = false;
             }
         }
+
+        private static bool ValeurChangee(DataRow ligne) =>
+            ligne.HasVersion(DataRowVersion.Proposed) && ligne.Table.Columns.Cast<DataColumn>().Any(c => !Equals(ligne[c, DataRowVersion.Proposed], ligne[c, DataRowVersion.Current]));
 
         public void CancelUpdateCurrentRow()
         {

@@ -25,6 +25,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             RowHeadersWidth = 24
         };
         private bool _construction;
+        private System.Data.DataTable _tableSuivie;
 
         public GridView()
         {
@@ -120,10 +121,20 @@ namespace DevExpress.XtraGrid.Views.Grid
             _grille.AllowUserToDeleteRows = OptionsBehavior.AllowDeleteRows == DefaultBoolean.True;
             AppliquerOptions();
             _grille.DataSource = SourceAffichee();
+            if (GridControl?.DataSource is System.Data.DataTable table && table != _tableSuivie)
+            {
+                if (_tableSuivie != null) _tableSuivie.TableClearing -= TableVidee;
+                _tableSuivie = table;
+                table.TableClearing += TableVidee;
+            }
             FocusedRowHandle = focus;
             _focusPrecedent = FocusedRowHandle;
             _construction = false;
         }
+
+        /// <summary>A table that is cleared (to be loaded again) first ends the cell edit on its rows: the DataGridView
+        /// would commit it to a row that is gone, and then show no row.</summary>
+        private void TableVidee(object sender, System.Data.DataTableClearEventArgs e) => _grille.EndEdit();
 
         /// <summary>Reads back the widths and order the user gave the columns.</summary>
         private void RelireColonnes()
