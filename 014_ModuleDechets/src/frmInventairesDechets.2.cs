@@ -320,6 +320,7 @@ namespace ModuleDechets
 				};
 				Dictionary<CleFusion, DataRow> dictionary = new Dictionary<CleFusion, DataRow>();
 				List<DataRow> list2 = new List<DataRow>();
+				List<DataRow> vl_LignesGardees = new List<DataRow>();
 				foreach (DataRow row in vc_dtDonneesInventaireDechets.Rows)
 				{
 					if (row.RowState == DataRowState.Deleted)
@@ -371,6 +372,7 @@ namespace ModuleDechets
 							dataRow2["id_ligne"] = dataRow["id"];
 						}
 						list2.Add(row);
+						vl_LignesGardees.Add(dataRow);
 						if (dataRow["id"] is int)
 						{
 							int key = (int)dataRow["id"];
@@ -402,6 +404,7 @@ namespace ModuleDechets
 					vc_dtDonneesInventaireDechets.Rows.Remove(item4);
 				}
 				bandedGridViewDonnees.EndDataUpdate();
+				MajColonnesCalculees(vl_LignesGardees.Distinct().ToList(), vc_Annee);
 			}
 			catch (Exception ex)
 			{

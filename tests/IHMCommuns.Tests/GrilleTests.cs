@@ -143,5 +143,29 @@ namespace IHMCommuns.Tests
                 Assert.Equal(new[] { 1 }, vl_Validees);
             }
         }
+
+        [Fact]
+        public void ChoixDansLaListeDUneCelluleLookupEnregistreSonId()
+        {
+            using (GridControl vl_Grille = Grille(out GridView vl_Vue, out DataTable vl_Colis))
+            using (var vl_Form = new Form())
+            {
+                var vl_Liste = new RepositoryItemLookUpEdit { DataSource = vl_Colis.Copy(), ValueMember = "id", DisplayMember = "nom" };
+                vl_Vue.Columns.First(c => c.FieldName == "id").ColumnEdit = vl_Liste;
+                object vl_Change = null;
+                vl_Vue.CellValueChanged += (s, e) => vl_Change = e.Value;
+                vl_Vue.InvalidValueException += (s, e) => e.ExceptionMode = DevExpress.XtraEditors.Controls.ExceptionMode.NoAction;
+                vl_Form.Controls.Add(vl_Grille);
+                vl_Form.Show();
+                var vl_Cellules = (DataGridView)typeof(GridView).GetField("_grille", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(vl_Vue);
+                vl_Cellules.CurrentCell = vl_Cellules.Rows[0].Cells[0];
+                vl_Cellules.BeginEdit(true);
+
+                ((ComboBox)vl_Cellules.EditingControl).SelectedIndex = 2;
+
+                Assert.Equal((3, 3), ((int)vl_Colis.Rows[0]["id"], (int)vl_Change));
+                Assert.Equal("Big bag", vl_Vue.GetRowCellDisplayText(0, vl_Vue.Columns.First(c => c.FieldName == "id")));
+            }
+        }
     }
 }

@@ -144,6 +144,13 @@ namespace ModuleDechets.Tests
                 DataRow[] vl_Enregistrees = Lignes(Ecran.Champ<int>(vl_Inventaire, "vc_IdInventaireDechets")).Select(string.Empty, "id");
                 Assert.Equal(new[] { "Pompe|Vanne", "Gaine" }, vl_Enregistrees.Select(r => (string)r[WasteCol.noms_des_structures_ou_materiels]));
                 Assert.Equal(new[] { 80m, 7m }, vl_Enregistrees.Select(r => (decimal)r[WasteCol.tonnage_a_evacuer_a_fin_exercice_annee]));
+                // The kept line's computed columns are those of a single line holding the summed inputs (80 t, 10 t evacuated).
+                Assert.Equal(70m, vl_Enregistrees[0][WasteCol.tonnage_a_produire_a_fin_exercice_en_cours]);
+                DataTable vl_Seule = vl_Enregistrees[0].Table.Clone();
+                vl_Seule.ImportRow(vl_Enregistrees[0]);
+                vl_Inventaire.MajDonneesInventaireDechets(vl_Seule, SITE, Ecran.Champ<int>(vl_Inventaire, "vc_Annee"));
+                foreach (string vl_Colonne in new[] { WasteCol.tonnage_a_reporter_dans_futur_exercice, WasteCol.tonnage_pour_chroniques, WasteCol.tonnage_incertitude })
+                    Assert.Equal(vl_Seule.Rows[0][vl_Colonne], vl_Enregistrees[0][vl_Colonne]);
             }
         }
 

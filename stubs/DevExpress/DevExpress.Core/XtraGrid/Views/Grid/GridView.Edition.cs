@@ -456,6 +456,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 affichee = new DataGridViewComboBoxColumn
                 {
+                    CellTemplate = new CelluleLookup(),
                     DataSource = lookup.DataSource is DataTable t ? t.DefaultView : lookup.SourceListe,
                     ValueMember = lookup.ValueMember,
                     DisplayMember = lookup.DisplayMember,
@@ -484,6 +485,16 @@ namespace DevExpress.XtraGrid.Views.Grid
             affichee.ToolTipText = colonne.ToolTip ?? string.Empty;
             affichee.SortMode = DataGridViewColumnSortMode.Automatic;
             return affichee;
+        }
+
+        /// <summary>A lookup cell: its list shows the items' display member, the cell stores the chosen item's value member
+        /// (Mono's combo box cell would parse the display text as the value).</summary>
+        private sealed class CelluleLookup : DataGridViewComboBoxCell
+        {
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter) =>
+                DataGridView?.CurrentCell == this && DataGridView.EditingControl is ComboBox liste && liste.SelectedIndex >= 0
+                    ? liste.SelectedValue ?? DBNull.Value
+                    : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
         }
 
         /// <summary>The header text of a column: its caption without the HTML tags DevExpress draws.</summary>
