@@ -53,6 +53,9 @@ namespace Donnees
             Global.vg_FonctionsAutorisees.Clear();
             foreach (DataRow vl_Row in vl_Droits.Rows)
                 Global.vg_FonctionsAutorisees.Add((long)vl_Row["id_fonction"]);
+            DataRow[] vl_User = Charger("SELECT nom, prenom FROM utilisateur WHERE login = @login", P("@login", Global.vg_UserConnecte)).Select();
+            Global.vg_NomUserConnecte = vl_User.Length > 0 ? vl_User[0]["nom"] as string ?? string.Empty : string.Empty;
+            Global.vg_PrenomUserConnecte = vl_User.Length > 0 ? vl_User[0]["prenom"] as string ?? string.Empty : string.Empty;
         }
 
         public static DataTable ChargerIDTSite(int va_I_IdSite)

@@ -26,6 +26,8 @@ namespace ModuleDechets
             Global.vg_RepTemp = Reglage("RepertoireTemp", Path.GetTempPath());
             Global.vg_RepTradXML = Reglage("RepertoireTraductions", string.Empty);
             Global.vg_UserConnecte = Reglage("Utilisateur", "admin");
+            Global.vg_TenantActif = Reglage("Tenant", "local");
+            Global.vg_LibelleTenantMDI = Reglage("LibelleTenant", "Module déchets");
             Traces.InitTraces(Reglage("RepertoireTraces", Path.Combine(Path.GetTempPath(), "ModuleDechets")));
             Donnees.clsRequetesConfig.ChargerDroitsUtilisateurConnecte();
 

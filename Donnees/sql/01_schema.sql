@@ -6,7 +6,7 @@ CREATE TABLE local (id serial PRIMARY KEY, id_site int NOT NULL, description tex
 CREATE TABLE affaire (id serial PRIMARY KEY, id_site int NOT NULL, numero_affaire text, description text NOT NULL,
     lot text, sous_lot text, date_debut timestamp, date_fin timestamp);
 CREATE TABLE phase_affaire (id serial PRIMARY KEY, id_affaire int NOT NULL REFERENCES affaire ON DELETE CASCADE, nom text, description text);
-CREATE TABLE utilisateur (login text PRIMARY KEY, nom text);
+CREATE TABLE utilisateur (login text PRIMARY KEY, nom text, prenom text);
 CREATE TABLE droit_utilisateur (login text NOT NULL REFERENCES utilisateur ON DELETE CASCADE, id_fonction bigint NOT NULL, PRIMARY KEY (login, id_fonction));
 
 -- Natures, matériaux, typologies, filières

@@ -10,7 +10,7 @@ INSERT INTO phase_affaire (id, id_affaire, nom, description) VALUES (1, 1, 'P1',
 
 -- Utilisateur par défaut avec tous les droits que demande le programme (codes de Communs : FonctionsMenu, Autorisation.fonc,
 -- EnumFonctionnalite, et ceux écrits en clair : configuration 20010xx, chroniques 20020xx, locaux 2231/2232)
-INSERT INTO utilisateur (login, nom) VALUES ('admin', 'Administrateur');
+INSERT INTO utilisateur (login, nom, prenom) VALUES ('admin', 'Administrateur', 'Admin');
 INSERT INTO droit_utilisateur (login, id_fonction) VALUES
 ('admin', 2000000), ('admin', 2001000), ('admin', 2001010), ('admin', 2001030), ('admin', 2001040), ('admin', 2001041), ('admin', 2001042),
 ('admin', 2001043), ('admin', 2002000), ('admin', 2002010), ('admin', 2002020), ('admin', 2002030), ('admin', 2002040), ('admin', 2231),

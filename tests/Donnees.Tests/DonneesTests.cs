@@ -52,6 +52,7 @@ public class DonneesTests
         clsRequetesConfig.ChargerDroitsUtilisateurConnecte();
         Assert.True(Global.FonctionAutorisee((long)FonctionsMenu.MENU_DECHETS_INVENTAIRE_CONFIGURATION));
         Assert.True(Global.FonctionAutorisee(2001042));
+        Assert.Equal(("Admin", "Administrateur"), (Global.vg_PrenomUserConnecte, Global.vg_NomUserConnecte));
 
         Global.vg_UserConnecte = "inconnu";
         clsRequetesConfig.ChargerDroitsUtilisateurConnecte();
