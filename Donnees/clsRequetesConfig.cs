@@ -58,6 +58,18 @@ namespace Donnees
             Global.vg_PrenomUserConnecte = vl_User.Length > 0 ? vl_User[0]["prenom"] as string ?? string.Empty : string.Empty;
         }
 
+        /// <summary>Libellés personnalisés des écrans : nom_ecran, langue, nom_ctrl, libelle.</summary>
+        public static DataTable ChargerLibellesCusto()
+            => Charger("SELECT nom_ecran, langue, nom_ctrl, libelle FROM libelle_custo");
+
+        /// <summary>Enregistre le libellé personnalisé d'un contrôle d'un écran dans une langue ; un libellé vide le supprime.</summary>
+        public static void EnregistrerLibelleCusto(string va_I_NomEcran, string va_I_Langue, string va_I_NomCtrl, string va_I_Libelle)
+            => Executer(string.IsNullOrEmpty(va_I_Libelle)
+                    ? "DELETE FROM libelle_custo WHERE nom_ecran = @ecran AND langue = @langue AND nom_ctrl = @ctrl"
+                    : "INSERT INTO libelle_custo (nom_ecran, langue, nom_ctrl, libelle) VALUES (@ecran, @langue, @ctrl, @libelle) " +
+                      "ON CONFLICT (nom_ecran, langue, nom_ctrl) DO UPDATE SET libelle = EXCLUDED.libelle",
+                    P("@ecran", va_I_NomEcran), P("@langue", va_I_Langue), P("@ctrl", va_I_NomCtrl), P("@libelle", va_I_Libelle));
+
         public static DataTable ChargerIDTSite(int va_I_IdSite)
             => Charger("SELECT id, description, id_site, seuil_orange, seuil_rouge, capacite FROM idt WHERE id_site = @site ORDER BY description", P("@site", va_I_IdSite));
     }

@@ -30,9 +30,11 @@ namespace ModuleDechets
             Global.vg_LibelleTenantMDI = Reglage("LibelleTenant", "Module déchets");
             Traces.InitTraces(Reglage("RepertoireTraces", Path.Combine(Path.GetTempPath(), "ModuleDechets")));
             Donnees.clsRequetesConfig.ChargerDroitsUtilisateurConnecte();
+            Global.vg_dtLibelleCusto = Donnees.clsRequetesConfig.ChargerLibellesCusto();
 
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            Global.vg_FenetreEditionLibelle = new frmEditionLibelles();
             Application.Run(new mdiModuleDechetsPrincipal());
         }
     }

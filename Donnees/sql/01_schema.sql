@@ -7,6 +7,9 @@ CREATE TABLE affaire (id serial PRIMARY KEY, id_site int NOT NULL, numero_affair
     lot text, sous_lot text, date_debut timestamp, date_fin timestamp);
 CREATE TABLE phase_affaire (id serial PRIMARY KEY, id_affaire int NOT NULL REFERENCES affaire ON DELETE CASCADE, nom text, description text);
 CREATE TABLE utilisateur (login text PRIMARY KEY, nom text, prenom text);
+-- Libellés personnalisés des écrans (éditeur F12), par écran, langue et contrôle
+CREATE TABLE libelle_custo (nom_ecran text NOT NULL, langue text NOT NULL, nom_ctrl text NOT NULL, libelle text NOT NULL,
+    PRIMARY KEY (nom_ecran, langue, nom_ctrl));
 CREATE TABLE droit_utilisateur (login text NOT NULL REFERENCES utilisateur ON DELETE CASCADE, id_fonction bigint NOT NULL, PRIMARY KEY (login, id_fonction));
 
 -- Natures, matériaux, typologies, filières
