@@ -74,11 +74,35 @@ namespace cysario.Tests
         }
 
         [Fact]
-        public void SetWritesIntoTheDataSourceAndReturnsTheValueSet()
+        public void SetWritesIntoTheDataSourceAndAnswersWhetherTheKitStoredIt()
         {
-            DataSourceBasePtr data = RttType.Data(true);
-            Assert.False(RttType.Set(false, data));
-            Assert.Equal(false, RttType.Value(data));
+            DataSourceBasePtr data = RttType.Data(1.0);
+            Assert.True(RttType.Set(2.5, data));
+            Assert.Equal(2.5, RttType.Value(data));
+            try
+            {
+                RttType.Cleanup();
+                RttType.Initialisation(typeof(IntKit));
+                Assert.False(RttType.Set(3.5, data));
+                Assert.Equal(2.5, cysario.base_type.Types.value_double(data));
+            }
+            finally
+            {
+                RttType.Cleanup();
+                RttType.Initialisation(typeof(cysario.base_type.Types));
+            }
+        }
+
+        [Fact]
+        public void ProxyForwardsToTheOperationsOfItsService()
+        {
+            RttTask task = Component(13);
+            var component = new Proxy(task, "", "component13");
+            Assert.Equal(true, component.call("setPeriod", 0.01));
+            Assert.Equal(0.01, component.call("getPeriod"));
+            var state = new Proxy(task, "state", "state");
+            Assert.IsType<xdefw.rtt.Void>(state.call("write", 2.5));
+            Assert.Equal(2.5, state.call("last"));
         }
 
         [Fact]
@@ -161,6 +185,12 @@ namespace cysario.Tests
         {
             public static int value_int(DataSourceBasePtr ds) => -1;
             public static DataSourceBasePtr data_shadow(int v) => cysario.base_type.Types.data_int(v);
+        }
+
+        // Stores a double as an int: a double data source refuses it.
+        public static class IntKit
+        {
+            public static bool set_double(double v, DataSourceBasePtr ds) => cysario.base_type.Types.set_int((int)v, ds);
         }
 
         // Takes no NaN, and hands the component a float where it expects a double.

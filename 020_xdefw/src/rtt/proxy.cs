@@ -27,9 +27,7 @@ namespace xdefw.rtt
         public Proxy(Task t, string s, string n) { task = t; service = s; instancename = n; }
         public object call(string opname, params object[] args)
         {
-            // Every call throws, so this type cannot forward operations.
-            throw new System.Exception("call doesn't forward properly");
-
+            return task.call(getOperation(opname), args);
         }
     }
 }

@@ -162,12 +162,12 @@ namespace xdefw.rtt
             string type = ptr.getTypeInfo().getTypeName();
 
             object ro = Invoke(type, "set", new object[] { o, ptr });
-            // A null from the converter means failure; otherwise the result is the input cast to
-            // bool.
+            // A null from the converter means failure; otherwise the converter answers whether the
+            // value was stored.
             if (ro == null)
                 return false;
             else
-                return (bool)o;
+                return (bool)ro;
         }
 
         static public cysario.PortInterface InputPortInterface(string type, string name, cysario.ConnPolicy connPolicy)
