@@ -32,6 +32,10 @@ namespace IHMCommuns.Tests
             return vl_Grille;
         }
 
+        /// <summary>The DataGridView that draws a view, where the user types and picks.</summary>
+        private static DataGridView Cellules(GridView va_I_Vue) =>
+            (DataGridView)typeof(GridView).GetField("_grille", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(va_I_Vue);
+
         private static string Repertoire() =>
             Path.Combine(Path.GetTempPath(), "ihm_" + System.Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
 
@@ -117,7 +121,7 @@ namespace IHMCommuns.Tests
                 vl_Form.Controls.Add(vl_Grille);
                 vl_Form.Controls.Add(vl_Bouton);
                 vl_Form.Show();
-                var vl_Cellules = (DataGridView)typeof(GridView).GetField("_grille", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(vl_Vue);
+                var vl_Cellules = Cellules(vl_Vue);
                 void Attendre() { for (int i = 0; i < 5; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); } }
 
                 // Viewed, left, scrolled to another row and left again without a change: no row is validated.
@@ -157,7 +161,7 @@ namespace IHMCommuns.Tests
                 vl_Vue.InvalidValueException += (s, e) => e.ExceptionMode = DevExpress.XtraEditors.Controls.ExceptionMode.NoAction;
                 vl_Form.Controls.Add(vl_Grille);
                 vl_Form.Show();
-                var vl_Cellules = (DataGridView)typeof(GridView).GetField("_grille", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(vl_Vue);
+                var vl_Cellules = Cellules(vl_Vue);
                 vl_Cellules.CurrentCell = vl_Cellules.Rows[0].Cells[0];
                 vl_Cellules.BeginEdit(true);
 
