@@ -149,6 +149,38 @@ namespace IHMCommuns.Tests
         }
 
         [Fact]
+        public void LigneRefuseeGardeLeFocus()
+        {
+            using (GridControl vl_Grille = Grille(out GridView vl_Vue, out DataTable vl_Colis))
+            using (var vl_Form = new Form())
+            {
+                vl_Vue.ValidateRow += (s, e) => e.Valid = !string.IsNullOrEmpty(vl_Vue.GetRowCellValue(e.RowHandle, "nom") as string);
+                vl_Vue.InvalidRowException += (s, e) => e.ExceptionMode = DevExpress.XtraEditors.Controls.ExceptionMode.NoAction;
+                vl_Form.Controls.Add(vl_Grille);
+                vl_Form.Show();
+                var vl_Cellules = Cellules(vl_Vue);
+                int vl_Nom = vl_Cellules.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == "nom").Index;
+                void Saisir(string va_I_Texte)
+                {
+                    vl_Cellules.BeginEdit(true);
+                    vl_Cellules.EditingControl.Text = va_I_Texte;
+                }
+
+                // The first row's name emptied: a move to the third row (as a click does) is refused.
+                vl_Cellules.CurrentCell = vl_Cellules.Rows[0].Cells[vl_Nom];
+                Saisir(string.Empty);
+                vl_Cellules.CurrentCell = vl_Cellules.Rows[2].Cells[vl_Nom];
+                Assert.Equal(0, vl_Vue.FocusedRowHandle);
+
+                // Named again, the row is valid and lets the focus move.
+                Saisir("Fût 200 l");
+                vl_Cellules.CurrentCell = vl_Cellules.Rows[2].Cells[vl_Nom];
+                Assert.Equal(2, vl_Vue.FocusedRowHandle);
+                Assert.Equal("Fût 200 l", vl_Colis.Rows[0]["nom"]);
+            }
+        }
+
+        [Fact]
         public void ChoixDansLaListeDUneCelluleLookupEnregistreSonId()
         {
             using (GridControl vl_Grille = Grille(out GridView vl_Vue, out DataTable vl_Colis))

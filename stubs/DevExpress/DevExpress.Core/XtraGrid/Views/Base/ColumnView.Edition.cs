@@ -139,11 +139,10 @@ namespace DevExpress.XtraGrid.Views.Base
                     annuler = true;
                     return true;
                 case ExceptionMode.NoAction:
+                case ExceptionMode.Continue:
                     return false;
                 case ExceptionMode.ThrowException:
                     throw new InvalidOperationException(erreur.ErrorText);
-                case ExceptionMode.Continue:
-                    return true;
                 default:
                     System.Windows.Forms.MessageBox.Show(string.IsNullOrEmpty(erreur.ErrorText) ? "La ligne contient des valeurs non valides." : erreur.ErrorText,
                                                          erreur.WindowCaption, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);

@@ -213,6 +213,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             OptionsView.Modifie = Appliquer;
             OptionsSelection.Modifie = Appliquer;
+            _grille.Annuler = () =>
+            {
+                if (!LigneEditee(FocusedRowHandle)) return false;
+                CancelUpdateCurrentRow();
+                return true;
+            };
             _grille.DataError += (s, e) =>
             {
                 e.ThrowException = false;
@@ -322,10 +328,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>Validates the row if it is being edited, then ends its edit; false keeps the row in edit.</summary>
         private bool ValiderLigneEditee(int rowHandle)
         {
-            if (_validation || rowHandle < 0 || rowHandle >= _grille.Rows.Count) return true;
-            // The DataGridView begins an edit on the row it enters: the row is edited only where a value was changed.
-            bool editee = Ligne(rowHandle) is DataRowView vue ? vue.IsNew || vue.IsEdit && ValeurChangee(vue.Row) : _grille.IsCurrentRowDirty;
-            if (!editee) return true;
+            if (_validation || rowHandle < 0 || rowHandle >= _grille.Rows.Count || !LigneEditee(rowHandle)) return true;
             _validation = true;
             try
             {
@@ -341,6 +344,10 @@ namespace DevExpress.XtraGrid.Views.Grid
                 _validation = false;
             }
         }
+
+        /// <summary>The DataGridView begins an edit on the row it enters: the row is edited only where a value was changed.</summary>
+        private bool LigneEditee(int rowHandle) =>
+            Ligne(rowHandle) is DataRowView vue ? vue.IsNew || vue.IsEdit && ValeurChangee(vue.Row) : _grille.IsCurrentRowDirty;
 
         private static bool ValeurChangee(DataRow ligne) =>
             ligne.HasVersion(DataRowVersion.Proposed) && ligne.Table.Columns.Cast<DataColumn>().Any(c => !Equals(ligne[c, DataRowVersion.Proposed], ligne[c, DataRowVersion.Current]));
@@ -495,6 +502,40 @@ namespace DevExpress.XtraGrid.Views.Grid
                 DataGridView?.CurrentCell == this && DataGridView.EditingControl is ComboBox liste && liste.SelectedIndex >= 0
                     ? liste.SelectedValue ?? DBNull.Value
                     : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+        }
+
+        /// <summary>The DataGridView of a view. Mono's raises no RowValidating when the current cell moves to another row:
+        /// it is raised here once the cell's edit is ended, and a row it refuses keeps the current cell (a click on
+        /// another row then selects nothing). Esc cancels the cell's edit, then the row's changes, as in DevExpress.</summary>
+        private sealed class Cellules : DataGridView
+        {
+            internal Func<bool> Annuler;
+
+            private bool LigneQuittee(int rowIndex)
+            {
+                if (CurrentCell == null || rowIndex == CurrentCell.RowIndex) return true;
+                if (IsCurrentCellInEditMode && !EndEdit()) return false;
+                var args = new DataGridViewCellCancelEventArgs(CurrentCell.ColumnIndex, CurrentCell.RowIndex);
+                OnRowValidating(args);
+                return !args.Cancel;
+            }
+
+            protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick) =>
+                LigneQuittee(rowIndex) && base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+
+            protected override void OnMouseDown(MouseEventArgs e)
+            {
+                HitTestInfo test = HitTest(e.X, e.Y);
+                if (test.RowIndex < 0 || LigneQuittee(test.RowIndex)) base.OnMouseDown(e);
+            }
+
+            protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+            {
+                if (e.KeyData != Keys.Escape || CurrentCell == null || !IsCurrentCellInEditMode && !Annuler()) return base.ProcessDataGridViewKey(e);
+                CancelEdit();
+                Focus();
+                return true;
+            }
         }
 
         /// <summary>The header text of a column: its caption without the HTML tags DevExpress draws.</summary>

@@ -13,7 +13,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public partial class GridView : ColumnView
     {
-        private readonly DataGridView _grille = new DataGridView
+        private readonly Cellules _grille = new Cellules
         {
             AutoGenerateColumns = false,
             AllowUserToAddRows = false,
