@@ -23,6 +23,7 @@ namespace DevExpress.XtraSplashScreen
                 return;
             }
             Default._splash.Close();
+            Default._splash.Dispose();
             Default._splash = null;
             parentForm?.Activate();
         }
