@@ -336,7 +336,18 @@ namespace DevExpress.XtraGrid.Views.Grid
                 _grille.Rows[rowHandle].ErrorText = string.Empty;
                 foreach (DataGridViewCell cellule in _grille.Rows[rowHandle].Cells) cellule.ErrorText = string.Empty;
                 if (annuler) CancelUpdateCurrentRow();
-                else if (Ligne(rowHandle) is IEditableObject edite) edite.EndEdit();
+                else if (Ligne(rowHandle) is IEditableObject edite)
+                {
+                    bool nouvelle = edite is DataRowView vue && vue.IsNew;
+                    edite.EndEdit();
+                    // Mono's DataGridView adds a committed new row a second time: its rows are read again from the source,
+                    // with no cell edit begun meanwhile (its editor would take back the focus that is leaving the grid).
+                    if (!nouvelle) return true;
+                    DataGridViewEditMode mode = _grille.EditMode;
+                    _grille.EditMode = DataGridViewEditMode.EditProgrammatically;
+                    ((CurrencyManager)_grille.BindingContext[_grille.DataSource]).Refresh();
+                    _grille.EditMode = mode;
+                }
                 return true;
             }
             finally
@@ -602,7 +613,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             CurrencyManager gestionnaire = (CurrencyManager)_grille.BindingContext[_grille.DataSource];
             gestionnaire.AddNew();
             FocusedRowHandle = gestionnaire.Position;
-            _grille.Focus();
+            (_grille.EditingControl ?? _grille).Focus();
         }
 
         /// <summary>Deletes the focused row (or the selected rows) after RowDeleting, then raises RowDeleted.</summary>
