@@ -23,9 +23,11 @@ namespace BIM_Toolkit
 
 		public ILogger CreateLogger(String categoryName)
 		{
-			// Each call replaces the logger, so ErrorFound only reflects the most recently created
-			// category logger.
-			vc_XbimLogger = new XbimLogger();
+			// All categories share one logger, so ErrorFound reflects errors from every category.
+			if (vc_XbimLogger == null)
+			{
+				vc_XbimLogger = new XbimLogger();
+			}
 			return vc_XbimLogger;
 		}
 
