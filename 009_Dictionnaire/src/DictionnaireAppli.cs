@@ -38,7 +38,7 @@ namespace Dictionnaire
             }
             catch (Exception e)
             {
-                Traces.vg_log.Error(GetValeur("Dictionnary_AccesError"), e);
+                Traces.vg_log.Error("Erreur d'accès au dictionnaire (Dictionnary_AccesError)", e);
                 throw;
             }
         }
