@@ -643,13 +643,12 @@ namespace IHM_Communs
                     var colType = va_I_DataTable.Columns[col].DataType;
 
                     // Gestion par type de données
-                    if (colType != null)
+                    if (colType != null && value != DBNull.Value)
                     {
                         if (colType == typeof(bool))
                         {
-                            // The column type alone decides the cast, so a DBNull in a bool, int,
-                            // double or decimal column throws here. The exception is handled by
-                            // the caller's TraiteException and nothing is saved.
+                            // DBNull values go to the text branch below, so the casts here only
+                            // see real values of the column type.
                             cell.Value = (bool)value ? "OUI" : "NON";
                             cell.Style.NumberFormat.Format = "@"; // Forcer texte
                         }
