@@ -101,7 +101,17 @@ namespace IHM_Communs
 
                 // Clips the button to the arrow so the corners outside the shape show what lies
                 // behind it.
-                base.Region = new Region(limiteInterieure);
+                Region vl_Region = new Region(limiteInterieure);
+                Region vl_AncienneRegion = base.Region;
+                if (vl_AncienneRegion != null && vl_AncienneRegion.Equals(vl_Region, vc_Graphic))
+                {
+                    vl_Region.Dispose();
+                }
+                else
+                {
+                    base.Region = vl_Region;
+                    vl_AncienneRegion?.Dispose();
+                }
 
                 Brush vl_CouleurBoutonSelected = new SolidBrush(vc_CouleurSelected);
 
