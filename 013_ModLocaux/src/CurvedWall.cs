@@ -54,15 +54,15 @@ namespace ModLocaux
         }
         public new System.Drawing.PointF Start
         {
-            get { return _diagramArc.Start; }
-            // Y is negated on the way in, but the getter returns the stored, already negated
-            // value, so reading a value back does not return what was set.
+            get { return new System.Drawing.PointF(_diagramArc.Start.X, -_diagramArc.Start.Y); }
+            // Y is negated on the way in and again on the way out, so reading a value back
+            // returns what was set.
             set { _diagramArc.Start = new System.Drawing.PointF(value.X, -value.Y); _arcArea.Start = _diagramArc.Start; }
         }
 
         public new System.Drawing.PointF End
         {
-            get { return _diagramArc.End; }
+            get { return new System.Drawing.PointF(_diagramArc.End.X, -_diagramArc.End.Y); }
             set { _diagramArc.End = new System.Drawing.PointF(value.X, -value.Y); _arcArea.End = _diagramArc.End; }
         }
 
