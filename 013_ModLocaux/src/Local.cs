@@ -181,6 +181,7 @@ namespace ModLocaux
             // Insérer le mur courbé à l'endroit du mur original
             vcTheWalls.Insert(index, curvedWall);
             vcDiagramControl.Items.Add(curvedWall._wallShape);
+            vcLastSelectedWall = curvedWall;
 
             BringVerticesToFront();
             AllowSelectingandMovingVertices(true);
@@ -1126,6 +1127,11 @@ namespace ModLocaux
                     //Créer un mur courbé à la place
                     CurvedWall curvedWall = new CurvedWall(vcDiagramControl, l_Wall._vertexStart, l_Wall._vertexEnd, l_Wall._graphicalWidth, item.vc_SwapCoordinates, item.vc_Fleche_cm);
                     curvedWall.SetHeight_px(l_Wall.GetHeight_px());
+                    curvedWall._widthJustValue = l_Wall._widthJustValue;
+                    curvedWall.SetWallIsPresent(l_Wall.GetWallIsPresent());
+                    foreach (Tremie l_TremieCopie in l_Wall._tremies) curvedWall._tremies.Add(l_TremieCopie);
+                    foreach (Fissure l_FissureCopie in l_Wall._fissures) curvedWall._fissures.Add(l_FissureCopie);
+                    foreach (Amiante l_AmianteCopie in l_Wall._amiantes) curvedWall._amiantes.Add(l_AmianteCopie);
 
                     //Remplacer le l_Mur avec curvedWall
                     l_Wall = curvedWall;
