@@ -63,6 +63,14 @@ namespace ModLocaux
                 {
                     Murs = InitialiseMursLocalSansSchema(DimensionsLocal);
                     NbMurs = 4;
+                    lstTremies = new List<TremieBase>();
+                    lstTremiesPlafond = new List<TremieBase>();
+                    lstPoteaux = new List<PoteauBase>();
+                    lstPuisards = new List<PuisardBase>();
+                    lstCaniveaux = new List<CaniveauBase>();
+                    lstAmiantePlafond = new List<Amiante>();
+                    lstAmianteSol = new List<Amiante>();
+                    lstMurInterieur = new List<MurInterieur>();
                 }
             }
             else
