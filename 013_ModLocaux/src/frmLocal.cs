@@ -430,6 +430,11 @@ namespace ModLocaux
                 {
                     if (MessageBox.Show(Dictionnaire.DictionnaireAppli.GetValeur("Q_frmLocal_AnnulerDefinitionSchema"), string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
                     {
+                        vc_ResetLocalEnCours = true;
+                        vcTheLocal.ResetAllTheLocal();
+                        vc_ResetLocalEnCours = false;
+                        vcLastVertexAxis = LastVertex_Axis.None;
+                        speNbMurs.Value = 0;
                         ChangeToNoneMode();
                         DisableEnableControls(false, false, true);
                     }
