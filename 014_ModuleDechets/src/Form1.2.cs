@@ -492,8 +492,14 @@ namespace ModuleDechets
 					// Sheet protection is lifted so the exported file is not protected, then
 					// reapplied to the open document.
 					LeveProtectionOnglets();
-					spcData.Document.SaveDocument(Cheminfichier, DevExpress.Spreadsheet.DocumentFormat.OpenXml);
-					ProtegeOnglets();
+					try
+					{
+						spcData.Document.SaveDocument(Cheminfichier, DevExpress.Spreadsheet.DocumentFormat.OpenXml);
+					}
+					finally
+					{
+						ProtegeOnglets();
+					}
 				}
 
 				if (vc_SplashScreen.IsSplashFormVisible)
