@@ -325,7 +325,7 @@ namespace ModuleDechets
 
                     if (vc_IndiceLigneAttribut == -1)
                     {
-                        vc_IndiceLigneAttribut = clsUtilsInventaireDechets.GetIndexRowAttributes(vc_Workbook.Worksheets[clsUtilsChroniqueDechets._NomOngletTravail], true);
+                        vc_IndiceLigneAttribut = clsUtilsInventaireDechets.GetIndexRowAttributes(vc_Workbook.Worksheets[clsUtilsChroniqueDechets._NomOngletTravail], false);
                     }
 
                     // Columns are brought up to date before AutoFit, so that any added column is
