@@ -139,7 +139,7 @@ namespace ModuleDechets
 
         /// <summary>
         /// Returns false as soon as one isotope reaches its seuil_enrobage (greater or equal).
-        /// Exceptions are swallowed after display and the method then returns true.
+        /// Exceptions are swallowed after display and the method then returns false.
         /// </summary>
         public bool VerifieAmInfSE(int va_I_IdSpectre, decimal va_I_RatioSpectre)
         {
@@ -171,6 +171,8 @@ namespace ModuleDechets
             {
                // traiter l'exception éventuel
                OutilsIHM.TraiteException(ex);
+
+               return false;
             }
 
             //si aucun isotope du spectre ne correspond à un isotope d'Andra ou pas de limite Andra sur cet isotope,
@@ -230,8 +232,8 @@ namespace ModuleDechets
                 OutilsIHM.TraiteException(ex);
             }
 
-            // Reached only after an exception, so a failure reads as passing the check.
-            return true;
+            // Reached only after an exception, so a failure reads as failing the check.
+            return false;
         }
 
         /// <summary>
@@ -264,6 +266,8 @@ namespace ModuleDechets
             {
                 // traiter l'exception éventuel
                 OutilsIHM.TraiteException(ex);
+
+                return false;
             }
 
             //si aucun isotope du spectre ne correspond à cet isotope,
