@@ -67,7 +67,7 @@ namespace ModuleDechets
     {
         /// <summary>
         /// Returns null for JSON null or "None" in any letter case. A numeric string is parsed with
-        /// the current culture. Any other token, or a string that does not parse, throws
+        /// the invariant culture. Any other token, or a string that does not parse, throws
         /// JsonException.
         /// </summary>
         public override double? Read(ref Utf8JsonReader reader, Type typeToConvert, JsonSerializerOptions options)
@@ -92,9 +92,9 @@ namespace ModuleDechets
                 {
                     return null;
                 }
-                // TryParse uses the current culture, so a decimal separator that differs from that
-                // culture may fail or be read wrongly.
-                if (double.TryParse(value, out double numericValue))
+                // TryParse uses the invariant culture, so a dot decimal separator is read the same
+                // whatever the current culture is.
+                if (double.TryParse(value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out double numericValue))
                 {
                     return numericValue;
                 }
