@@ -290,7 +290,7 @@ namespace ModuleDechets
                         // The check runs only when the column has a configured list of values. The
                         // comparison ignores case because both sides are uppercased.
                         if (ls_valeurs.Length > 0 &&
-                            !ls_valeurs.Select(r => r["valeur"].ToString().ToUpper() == va_cell.Value.TextValue.ToUpper()).Contains(true))
+                            !ls_valeurs.Select(r => r["valeur"].ToString().ToUpper() == (va_cell.Value.TextValue ?? String.Empty).ToUpper()).Contains(true))
                         {
                             clsUtilsCommunsChroniquesInventaires.EnregistreInfoRapport(va_O_ListeInfosRapportImport, 1, va_cell.RowIndex + 1, va_col_name, "Valeur non autorisée");
                         }
