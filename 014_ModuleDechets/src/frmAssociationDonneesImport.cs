@@ -108,7 +108,7 @@ namespace ModuleDechets
 
 			//Création des colonnes de la table
 			dataTable.Columns.Add("libelle_ko", typeof(string));
-			dataTable.Columns.Add("libelle_ok", typeof(string));
+			dataTable.Columns.Add("libelle_ok", typeof(int));
 
 			foreach (string libelle in vc_DicDatasIntrouvables[variableInventaire].ListeLibellesImportKO)
 			{
@@ -116,7 +116,7 @@ namespace ModuleDechets
 
 				nouvelleLigne["libelle_ko"] = libelle;
 				// Labels already mapped show their id. The others start empty.
-				nouvelleLigne["libelle_ok"] = vc_DicDatasIntrouvables[variableInventaire].DecodageDataImportLibelleAvecIdDataCible.ContainsKey(libelle) ? (object)vc_DicDatasIntrouvables[variableInventaire].DecodageDataImportLibelleAvecIdDataCible[libelle] : string.Empty;
+				nouvelleLigne["libelle_ok"] = vc_DicDatasIntrouvables[variableInventaire].DecodageDataImportLibelleAvecIdDataCible.ContainsKey(libelle) ? (object)vc_DicDatasIntrouvables[variableInventaire].DecodageDataImportLibelleAvecIdDataCible[libelle] : DBNull.Value;
 
 				dataTable.Rows.Add(nouvelleLigne);
 			}
@@ -150,6 +150,7 @@ namespace ModuleDechets
 				{
 					int currentRowHandle = currentCell.RowHandle;
 					gridview.SetRowCellValue(currentRowHandle, gridColumn, value);
+					GrdViewRecuperationLibellesImport_CellValueChanging(gridview, new CellValueChangedEventArgs(currentRowHandle, gridColumn, value));
 				}
 			}
 			catch (Exception ex)
@@ -174,7 +175,7 @@ namespace ModuleDechets
 				if (e.Column.FieldName == "libelle_ok")
 				{
 					//On met à jour le dictionnaire de correspondance interne
-					string libelle_KO = grdViewRecuperationLibellesImport.GetRowCellDisplayText(grdViewRecuperationLibellesImport.FocusedRowHandle, "libelle_ko");
+					string libelle_KO = grdViewRecuperationLibellesImport.GetRowCellDisplayText(e.RowHandle, "libelle_ko");
 
 					if (vc_DicDatasIntrouvables[vc_NomColonneSelectectionnee].DecodageDataImportLibelleAvecIdDataCible.ContainsKey(libelle_KO))
 					{
