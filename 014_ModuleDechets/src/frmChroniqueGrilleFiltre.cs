@@ -179,7 +179,7 @@ namespace ModuleDechets
                         {
                             if (((BinaryOperator)vl_CriteriaOperator).LeftOperand.GetType() == typeof(OperandProperty) && ((OperandProperty)((BinaryOperator)vl_CriteriaOperator).LeftOperand).PropertyName == "id_nature")
                             {
-                                if (((BinaryOperator)vl_CriteriaOperator).RightOperand.GetType() == typeof(OperandValue))
+                                if (((BinaryOperator)vl_CriteriaOperator).RightOperand.GetType() == typeof(OperandValue) && ((OperandValue)((BinaryOperator)vl_CriteriaOperator).RightOperand).Value != null)
                                 {
                                     // The right operand must hold an int, or this cast throws.
                                     vl_lstIdNatureFiltered.Add((int)((OperandValue)((BinaryOperator)vl_CriteriaOperator).RightOperand).Value);
