@@ -55,6 +55,8 @@ namespace ModuleDechets
                 case 0: // Inventaire déchets de référence
                     if (vl_Verifie)
                         vl_Verifie = OutilsIHM.VerifieControleObligatoires(cboInventaireReference);
+                    if (vl_Verifie)
+                        vl_Verifie = OutilsIHM.VerifieControleObligatoires(dateEditAnnee);
                     break;
 
                 case 1: // Fichier Excel
@@ -155,7 +157,7 @@ namespace ModuleDechets
 
         private void cboSite_EditValueChanged(object sender, EventArgs e)
         {
-            ConfigurerRepoInventaireDechetsDeReference((int)cboSite.EditValue);
+            ConfigurerRepoInventaireDechetsDeReference(cboSite.EditValue == null ? -1 : (int)cboSite.EditValue);
         }
 
         private void rgSourceDonnees_SelectedIndexChanged(object sender, EventArgs e)
