@@ -53,12 +53,12 @@ namespace ModuleDechets
                 System.Data.DataRow[] l_dr = va_I_dtInventairePhysique.Select("id=" + id_ligne.ToString());
                 if (l_dr.Length == 1)
                 {
-                    vc_dtLignesAPrecat.Rows.Add(l_dr[0].ItemArray);
+                    System.Data.DataRow l_drCopie = vc_dtLignesAPrecat.Rows.Add(l_dr[0].ItemArray);
 
                     // on supprime la valeur par défaut
-                    l_dr[0][DIMCol.CYRETOR_id_precat] = DBNull.Value;
+                    l_drCopie[DIMCol.CYRETOR_id_precat] = DBNull.Value;
                     vc_dicInfosPrecat.Add(id_ligne, l_dr[0][DIMCol.CYRETOR_infos_precat].ToString());
-                    l_dr[0][DIMCol.CYRETOR_infos_precat] = DBNull.Value;
+                    l_drCopie[DIMCol.CYRETOR_infos_precat] = DBNull.Value;
                 }
             }
             grdDonnees.DataSource = vc_dtLignesAPrecat;
@@ -138,12 +138,12 @@ namespace ModuleDechets
                 {
                     if (vc_dicPrecatToDo.ContainsKey(l_id))
                     {
-                        if (vc_dicPrecatToDo[l_id] != frmGestionInventairesPhysiques._TYPE_PRECAT_TO_DO.E_NO_SPECTRE ||
-                            l_idPrecat == 1 || l_idPrecat == 2)
+                        if (l_idPrecat != -1 && (vc_dicPrecatToDo[l_id] != frmGestionInventairesPhysiques._TYPE_PRECAT_TO_DO.E_NO_SPECTRE ||
+                            l_idPrecat == 1 || l_idPrecat == 2))
                         {
                             l_dr[0][DIMCol.CYRETOR_id_precat] = l_idPrecat;
                         }
-                        else
+                        else if (l_idPrecat != -1)
                         {
                             l_showMessage = true;
                         }
