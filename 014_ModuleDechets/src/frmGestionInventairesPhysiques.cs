@@ -659,12 +659,13 @@ namespace ModuleDechets
                                 // Precat runs first because TraiteColisage reads it to pick the
                                 // exutoire. The CyreTor columns of the selected rows are then
                                 // saved.
-                                TraitePrecategorisation(vf_ListeIdEquipements);
+                                if (TraitePrecategorisation(vf_ListeIdEquipements))
+                                {
+                                    TraiteColisage(vf_ListeIdEquipements);
 
-                                TraiteColisage(vf_ListeIdEquipements);
-
-                                //Enregistrement des données corrigées et calculées en base
-                                Donnees.clsRequetesInventairesPhysiques.EnregistrerModifsEquipement(vc_dtInventairePhysique.Select("id IN (" + string.Join(",", vf_ListeIdEquipements) + ")").CopyToDataTable(), DIMCol.GetListColCyreTor());
+                                    //Enregistrement des données corrigées et calculées en base
+                                    Donnees.clsRequetesInventairesPhysiques.EnregistrerModifsEquipement(vc_dtInventairePhysique.Select("id IN (" + string.Join(",", vf_ListeIdEquipements) + ")").CopyToDataTable(), DIMCol.GetListColCyreTor());
+                                }
                             }
                             else
                             {
@@ -1217,7 +1218,7 @@ namespace ModuleDechets
                         if (va_I_Row[DIMCol.PROJET_AUTRES_AFFAIRES_LIEES] != DBNull.Value && !string.IsNullOrEmpty(va_I_Row[DIMCol.PROJET_AUTRES_AFFAIRES_LIEES].ToString()))
                         {
                             DataRow[] rowAffaire = vc_dtAffaires.Select("id_site=" + idSite.ToString() +
-                                                                        "AND numero_affaire='" + va_I_Row[DIMCol.PROJET_AUTRES_AFFAIRES_LIEES].ToString().Replace("'", "''") + "'");
+                                                                        " AND numero_affaire='" + va_I_Row[DIMCol.PROJET_AUTRES_AFFAIRES_LIEES].ToString().Replace("'", "''") + "'");
                             if (rowAffaire.Length == 1)
                             {
                                 va_I_Row[DIMCol.CYRETOR_id_affaire] = (int)rowAffaire[0]["id"];
