@@ -224,8 +224,12 @@ namespace ModuleDechets
 			{
 				foreach (DataRow item in va_I_ListDataRow)
 				{
+					if (item.RowState == DataRowState.Deleted)
+					{
+						continue;
+					}
 					// A null project is looked up as -1.
-					int num = ((item[WasteCol.affaire] != DBNull.Value) ? ((int)item[WasteCol.affaire]) : (-1));
+					int num = ((item[WasteCol.affaire] is int) ? ((int)item[WasteCol.affaire]) : (-1));
 					DataRow[] array = GetDtAffaires(va_I_IdSite).Select("id=" + num.ToString());
 					if (array.Length == 1)
 					{
@@ -272,8 +276,12 @@ namespace ModuleDechets
 			{
 				foreach (DataRow item in va_I_ListDataRow)
 				{
+					if (item.RowState == DataRowState.Deleted)
+					{
+						continue;
+					}
 					// A null sub-nature is looked up as -1.
-					int num = ((item[WasteCol.sous_nature] != DBNull.Value) ? ((int)item[WasteCol.sous_nature]) : (-1));
+					int num = ((item[WasteCol.sous_nature] is int) ? ((int)item[WasteCol.sous_nature]) : (-1));
 					DataRow[] array = GetDtSousNatures().Select("id=" + num.ToString());
 					if (array.Length == 1)
 					{
@@ -482,6 +490,10 @@ namespace ModuleDechets
 				List<DataRow> list = new List<DataRow>();
 				foreach (DataRow row in vc_dtDonneesInventaireDechets.Rows)
 				{
+					if (row.RowState == DataRowState.Deleted)
+					{
+						continue;
+					}
 					if (row[WasteCol.tonnage_a_evacuer_a_fin_exercice_annee] is decimal num && num != default(decimal))
 					{
 						continue;
