@@ -246,15 +246,15 @@ namespace ModuleDechets
 
                                         // The outlet is matched first through the configured
                                         // association codes, and then by its description.
-                                        // NomFiliere being null would throw here.
-                                        dr_This = dtAssociationExutoires.Select("code_exutoire='" + colis.NomFiliere.Trim().Replace("'", "''") + "'");
+                                        // A null NomFiliere matches nothing and is deferred.
+                                        dr_This = dtAssociationExutoires.Select("code_exutoire='" + colis.NomFiliere?.Trim().Replace("'", "''") + "'");
                                         if (dr_This.Length == 1)
                                         {
                                             rowNouvelleLigne[WasteCol.exutoire]  = dr_This[0]["id_exutoire"];
                                         }
                                         else
                                         {
-                                            dr_This = dtExutoires.Select("description='" + colis.NomFiliere.Trim().Replace("'", "''") + "'");
+                                            dr_This = dtExutoires.Select("description='" + colis.NomFiliere?.Trim().Replace("'", "''") + "'");
                                             if (dr_This.Length == 1)
                                             {
                                                 rowNouvelleLigne[WasteCol.exutoire]  = dr_This[0]["id"];
@@ -847,7 +847,7 @@ namespace ModuleDechets
         {
             // The Original version is read because a deleted row's current values can no longer be
             // accessed.
-            if (e.Row["id", System.Data.DataRowVersion.Original] is int id)
+            if (e.Row.HasVersion(System.Data.DataRowVersion.Original) && e.Row["id", System.Data.DataRowVersion.Original] is int id)
             {
                 DataRow[] dr_Tracking   = vc_dtWATracking.Select("id_ligne=" + id.ToString());
                 foreach (DataRow row in dr_Tracking) 
