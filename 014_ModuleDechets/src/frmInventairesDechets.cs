@@ -458,6 +458,7 @@ namespace ModuleDechets
 
         public int CreerInventaireDepuisFichierExcel(string va_I_NomFichier, string va_I_Description, int va_I_IdSite, int va_I_Annee, string va_I_Commentaires)
         {
+            int v_I_IdInventaireNonEnregistre = -1;
             try
             {
                 //  Afficher le splashScreen
@@ -544,6 +545,7 @@ namespace ModuleDechets
 
                     // Création de l'inventaire
                     int v_I_IdInventaire = clsRequetesInventairesDechets.CreerInventaireDechets(va_I_Description, va_I_Annee, vc_IdStatut, va_I_IdSite, va_I_Commentaires);
+                    v_I_IdInventaireNonEnregistre = v_I_IdInventaire;
                     // Lecture du fichier source, ligne par ligne
                     // Chargement des données de la table
                     DataTable v_I_Donnees = clsRequetesInventairesDechets.ChargerDonneesInventaireDechets(vc_dtWasteColumns.AsEnumerable().Select(row => row["col_inventory"].ToString()).ToList(), -1, false);
@@ -560,13 +562,13 @@ namespace ModuleDechets
                     // Walks every row below the attribute row. A row whose cells are all empty in
                     // the used range produces no data line, so blank rows between data rows are
                     // skipped rather than saved as empty lines.
-                    for (int i = v_I_IndexRowAttributes + 1; i < v_I_DataRange.RowCount; i++)
+                    for (int i = v_I_IndexRowAttributes + 1; i <= v_I_DataRange.BottomRowIndex; i++)
                     {
                         // Vérifier si la ligne est vide
                         bool v_B_LigneVide = true;
-                        for (int j = 0; j < v_I_DataRange.ColumnCount; j++)
+                        for (int j = v_I_DataRange.LeftColumnIndex; j <= v_I_DataRange.RightColumnIndex; j++)
                         {
-                            if (!v_I_DataRange[i, j].Value.IsEmpty)
+                            if (!v_I_Worksheet.Cells[i, j].Value.IsEmpty)
                             {
                                 v_B_LigneVide = false;
                             }
@@ -599,7 +601,7 @@ namespace ModuleDechets
                                 {
                                     try
                                     {
-                                        CellValue v_I_CellValue = v_I_DataRange[i, v_I_ColSource.Value].Value;
+                                        CellValue v_I_CellValue = v_I_Worksheet.Cells[i, v_I_ColSource.Value].Value;
 
                                         // Valeur numérique
                                         if (v_I_Format == 1)
@@ -761,8 +763,8 @@ namespace ModuleDechets
                                     }
                                     catch (Exception v_I_E)
                                     {
-                                        // The index in the message is the zero-based row inside
-                                        // the used range, not the row number shown in Excel.
+                                        // The index in the message is the zero-based row of
+                                        // the sheet, not the row number shown in Excel.
                                         throw new Exception($"Erreur ligne {i}, colonne \"{v_I_ColSource.Key}\" : {v_I_E.Message}");
                                     }
                                 }
@@ -785,6 +787,7 @@ namespace ModuleDechets
                     if (v_I_IdInventaire > 0)
                     {
                         clsRequetesInventairesDechets.EnregistrerNouvellesLignes(v_I_Donnees);
+                        v_I_IdInventaireNonEnregistre = -1;
 
                         // Suppression de l'inventaire initial si existant
                         if (vc_IdInventaireDechets > 0)
@@ -803,6 +806,10 @@ namespace ModuleDechets
             catch (Exception v_I_Exception)
             {
                 IHM_Communs.OutilsIHM.TraiteException(v_I_Exception, "", true);
+                if (v_I_IdInventaireNonEnregistre > 0)
+                {
+                    clsRequetesInventairesDechets.SupprimerInventaireDechets(v_I_IdInventaireNonEnregistre);
+                }
             }
             finally
             {
