@@ -569,9 +569,18 @@ namespace ModuleDechets
             //Alerte si des données ont été modifiées et que l'utilisateur veut fermer l'écran
             if (vc_DataSet?.DtSource.GetChanges() != null)
             {
-                // The answer of this box is not used, so closing goes on whichever button is
-                // pressed.
-                MessageBox.Show(DictionnaireAppli.GetValeur("Confirm_Exit_Screen_With_Modif"), string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                // Answering No keeps the form open and tells the MDI parent to stop its close
+                // sequence.
+                if (MessageBox.Show(DictionnaireAppli.GetValeur("Confirm_Exit_Screen_With_Modif"), string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+                {
+                    e.Cancel = true;
+
+                    if (MdiParent != null && MdiParent.GetType() == typeof(mdiModuleDechetsPrincipal))
+                    {
+                        ((mdiModuleDechetsPrincipal)MdiParent).StopClose();
+                    }
+                    return;
+                }
             }
 
             // Closing is cancelled only when the flowchart control refuses to close; the MDI
