@@ -702,7 +702,7 @@ namespace ModuleDechets
                     {
                         vc_CurrentConditionRowHandle = vl_Hit.RowHandle;
 
-                        string vl_Filtre = gridViewReglesConditionnement.GetDataRow(vl_Hit.RowHandle)["condition"].ToString();
+                        string vl_Filtre = gridViewReglesConditionnement.GetDataRow(vl_Hit.RowHandle)?["condition"].ToString();
 
                         if (!string.IsNullOrEmpty(vl_Filtre))
                         {
