@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Windows.Forms;
 
 using Communs;
@@ -58,12 +59,18 @@ namespace ModuleDechets
             {
                 if (grdLookUpAffairesPhases.EditValue != null)
                 {
-                    // Ids come from the popup view's focused row, not from EditValue, because the
+                    // Ids come from the data row matching EditValue, because the
                     // value member is "id" and the caller needs both ids separately.
-                    vc_IdAffaire = (Int32)grdLookUpAffairesPhasesView.GetRowCellValue(grdLookUpAffairesPhasesView.FocusedRowHandle, "id_affaire");
-                    // A row without a phase gives a non-Int32 value here (for example DBNull),
-                    // which maps to -1.
-                    vc_IdPhaseAffaire = grdLookUpAffairesPhasesView.GetRowCellValue(grdLookUpAffairesPhasesView.FocusedRowHandle, "id_phase") is Int32 ? (Int32)grdLookUpAffairesPhasesView.GetRowCellValue(grdLookUpAffairesPhasesView.FocusedRowHandle, "id_phase") : -1;
+                    object vl_Ligne = grdLookUpAffairesPhases.Properties.GetRowByKeyValue(grdLookUpAffairesPhases.EditValue);
+                    if (vl_Ligne != null)
+                    {
+                        PropertyDescriptorCollection vl_Proprietes = TypeDescriptor.GetProperties(vl_Ligne);
+                        vc_IdAffaire = (Int32)vl_Proprietes["id_affaire"].GetValue(vl_Ligne);
+                        // A row without a phase gives a non-Int32 value here (for example DBNull),
+                        // which maps to -1.
+                        object vl_IdPhase = vl_Proprietes["id_phase"].GetValue(vl_Ligne);
+                        vc_IdPhaseAffaire = vl_IdPhase is Int32 ? (Int32)vl_IdPhase : -1;
+                    }
                 }
                 this.DialogResult = DialogResult.OK;
             }

@@ -76,5 +76,19 @@ namespace DevExpress.XtraEditors.Repository
         public DevExpress.XtraGrid.Views.Grid.GridView PopupView { get; set; }
         public System.Drawing.Size PopupFormSize { get; set; }
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
+
+        /// <summary>The data source's item whose value member holds the given value, else null.</summary>
+        public object GetRowByKeyValue(object keyValue)
+        {
+            if (ListBindingHelper.GetList(SourceListe) is IList liste)
+            {
+                PropertyDescriptor valeur = ListBindingHelper.GetListItemProperties(liste).Find(ValueMember, true);
+                foreach (object element in liste)
+                {
+                    if (valeur != null && Equals(valeur.GetValue(element), keyValue)) return element;
+                }
+            }
+            return null;
+        }
     }
 }
