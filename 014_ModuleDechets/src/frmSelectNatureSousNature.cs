@@ -45,7 +45,7 @@ namespace ModuleDechets
 
             if (vl_Ok)
             {
-                OutilsIHM.VerifieControleObligatoires(grdLookUpSousNature);
+                vl_Ok = OutilsIHM.VerifieControleObligatoires(grdLookUpSousNature);
             }
 
             return vl_Ok;
