@@ -69,8 +69,8 @@ public class ActionInterface : IDisposable {
 
   public virtual ActionInterface clone() {
     IntPtr cPtr = rtt_interfacePINVOKE.ActionInterface_clone(swigCPtr);
-    // The copy is wrapped without ownership, so disposing it does not delete the native clone.
-    ActionInterface ret = (cPtr == IntPtr.Zero) ? null : new ActionInterface(cPtr, false);
+    // The copy is wrapped with ownership, so disposing it deletes the native clone.
+    ActionInterface ret = (cPtr == IntPtr.Zero) ? null : new ActionInterface(cPtr, true);
     if (rtt_interfacePINVOKE.SWIGPendingException.Pending) throw rtt_interfacePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
