@@ -847,9 +847,9 @@ public class Types {
     JavaScriptSerializer serializer=new JavaScriptSerializer();
     String str = serializer.Serialize(val);
     serializedMessage x = new serializedMessage();
-    x.size = str.Length;
-    // The JSON text is turned into bytes with the system's default ANSI code page. size is set to
-    // the character count of the string, not to the byte count.
+    x.size = Encoding.Default.GetByteCount(str);
+    // The JSON text is turned into bytes with the system's default code page. size is set to the
+    // byte count of the encoded text.
     x.data = Encoding.Default.GetBytes(str.ToCharArray(), 0, str.Length);
     // This type name travels with the JSON payload. set_ptree writes the same string, so both
     // write paths label the message identically.
@@ -871,12 +871,11 @@ public class Types {
     serializedMessage x = new serializedMessage(rtt_interface_cysario_typePINVOKE.Types_value_ptree(DataSourceBasePtr.getCPtr(val)), false);
     JavaScriptSerializer serializer=new JavaScriptSerializer();
     char[] arr = new char[x.size];
-    // Each byte is widened to a char with the same numeric value. The text is rebuilt one byte per
-    // character, and no code page is used to decode it.
-    for(int i=0;i<x.size; i++)arr[i] = Convert.ToChar(x.data[i]);
+    // The bytes are decoded with the default code page, the one data_ptree and set_ptree write.
+    int n = Encoding.Default.GetChars(x.data, 0, x.size, arr, 0);
     // JavaScriptSerializer throws if the payload is not a JSON object. When it succeeds, nested
     // JSON objects come back as nested dictionaries inside the returned one.
-    return serializer.Deserialize<Dictionary<string, object>>(new string(arr, 0, x.size));
+    return serializer.Deserialize<Dictionary<string, object>>(new string(arr, 0, n));
   }
 
   /// <summary>
@@ -887,7 +886,7 @@ public class Types {
     JavaScriptSerializer serializer=new JavaScriptSerializer();
     String str = serializer.Serialize(val);
     serializedMessage x = new serializedMessage();
-    x.size = str.Length;
+    x.size = Encoding.Default.GetByteCount(str);
     x.data = Encoding.Default.GetBytes(str.ToCharArray(), 0, str.Length);
    x.name = "boost::property_tree::ptree";
     bool ret = rtt_interface_cysario_typePINVOKE.Types_set_ptree(serializedMessage.getCPtr(x), DataSourceBasePtr.getCPtr(ds));
