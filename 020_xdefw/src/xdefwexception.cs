@@ -88,11 +88,11 @@ namespace xdefw
             public WrongArgumentException(string erreur, cysario.OperationInterfacePart oIP)
             {
                 _erreur = erreur;
-                // The first argument type is read before arity is checked, so an operation with no
-                // arguments needs a non-empty argument list here.
-                _signature = oIP.resultType() + " " + oIP.getName() + " ( " + oIP.getArgumentList()[0].type;
+                // The first argument type is read only when arity is not zero.
+                _signature = oIP.resultType() + " " + oIP.getName() + " ( ";
                 if (oIP.arity() != 0)
                 {
+                    _signature += oIP.getArgumentList()[0].type;
                     // Any argument or result typed unknown_t means a type plugin is not loaded,
                     // which is reported instead of the signature.
                     if (oIP.resultType() == "unknown_t" || oIP.getArgumentList()[0].type == "unknown_t") 
