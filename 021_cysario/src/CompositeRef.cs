@@ -136,6 +136,7 @@ public class CompositeRef : System.IDisposable {
 
   public DenseVector getPosition() {
     SerializedDisplacement ret = new SerializedDisplacement(xgl_csharpPINVOKE.CompositeRef_getPosition(swigCPtr), true);
+    if (xgl_csharpPINVOKE.SWIGPendingException.Pending) throw xgl_csharpPINVOKE.SWIGPendingException.Retrieve();
     // Uses the same seven-entry order as setPosition, so a vector read here can be passed straight
     // back.
     DenseVector w = new DenseVector(new double[]{ret.rx, ret.ry, ret.rz, ret.rw, ret.x, ret.y, ret.z});
