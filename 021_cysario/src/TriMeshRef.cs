@@ -84,6 +84,7 @@ public class TriMeshRef : IDisposable {
             // Layout is the rotation part rx, ry, rz, rw at indices 0-3, then translation x, y, z
             // at 4-6; the temporary is disposed once copied.
             SerializedDisplacement ret = new SerializedDisplacement(xgl_csharpPINVOKE.TriMeshRef_get_H_t_c(swigCPtr), true);
+            if (xgl_csharpPINVOKE.SWIGPendingException.Pending) throw xgl_csharpPINVOKE.SWIGPendingException.Retrieve();
             MathNet.Numerics.LinearAlgebra.Double.DenseVector dret = 
                 new MathNet.Numerics.LinearAlgebra.Double.DenseVector(new double[] 
                                 { ret.rx, ret.ry, ret.rz, ret.rw, ret.x, ret.y, ret.z });
