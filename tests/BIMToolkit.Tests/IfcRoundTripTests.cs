@@ -106,6 +106,8 @@ public class IfcRoundTripTests
 
         Assert.Null(reader.Read(out var idNameMap));
         Assert.Empty(idNameMap);
+        // Another model opened afterwards asks the reader's provider for new loggers; the error stays flagged.
+        WriteSample();
         Assert.True(reader.XbimErrorFound);
     }
 }
