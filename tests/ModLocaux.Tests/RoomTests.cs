@@ -71,7 +71,9 @@ namespace ModLocaux.Tests
             var curved = Assert.IsType<CurvedWall>(local.vcTheWalls[0]);
             Assert.True(curved.IsCurved);
             Assert.Equal(250, curved.Courbure, 3);
-            Assert.Contains(curved._wallShape, diagram.Items);
+            Assert.Single(diagram.Items, i => i == curved._wallShape);
+            // The curved wall stays selected, so a second action on the selection does not act on the removed wall.
+            Assert.Same(curved, local.vcLastSelectedWall);
             // 20 m² plus half a circle of 2.5 m radius; 13 m of straight walls plus half its circumference.
             Assert.Equal(29.82f, local.GetGrossSurfaceFloor_m2());
             Assert.Equal(20.85f, local.GetPerimetre_m());
@@ -120,6 +122,7 @@ namespace ModLocaux.Tests
             var local = Room(new DiagramControl(), Rectangle5x4);
             local.ChangeLastSelectedWall(local.vcTheWalls[0]);
             local.CurveWall();
+            local.vcTheWalls[0]._fissures.Add(new Fissure { X = 10, Y = -150, Width = 50, Height = 50, Angle = 45 });
             local.vcTheWalls[1].SetHeight_px(250);
             local.vcTheWalls[1]._fissures.Add(new Fissure { X = 10, Y = -150, Width = 100, Height = 100, Angle = 30 });
             local.vcTheWalls[2]._amiantes.Add(new Amiante { X = 20, Y = -150, Width = 70, Height = 70 });
@@ -149,6 +152,7 @@ namespace ModLocaux.Tests
             Assert.Equal(local.vcTheVertices.Select(v => v.GetCenter()), reloaded.vcTheVertices.Select(v => v.GetCenter()));
             var curved = Assert.IsType<CurvedWall>(reloaded.vcTheWalls[0]);
             Assert.Equal(250, curved.Courbure, 3);
+            Assert.Equal(45, curved._fissures.Single().Angle);
             Assert.Equal(29.82f, reloaded.GetGrossSurfaceFloor_m2());
             Assert.Equal(2.5f, reloaded.vcTheWalls[1].GetWallHeight_m());
             Assert.Equal(30, reloaded.vcTheWalls[1]._fissures.Single().Angle);
@@ -176,6 +180,7 @@ namespace ModLocaux.Tests
             Assert.Equal(new[] { new Point(0, 0), new Point(0, -400), new Point(500, -400), new Point(500, 0) }, info.Murs.Select(m => m.vc_Coordonnee_S1));
             Assert.Equal(new[] { 4f, 5f, 4f, 5f }, info.Murs.Select(m => m.vc_Longueur_m));
             Assert.Equal(12.5f, info.Murs[1].vc_Area_Surface_Mur_Brute_m2);
+            Assert.Equal(20f, info.GetNetSurfaceFloor_m2());
         }
     }
 }
