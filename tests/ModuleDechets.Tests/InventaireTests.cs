@@ -114,6 +114,11 @@ namespace ModuleDechets.Tests
                     new object[] { "Site Bêta", "Reprise des déchets anciens", "TFA", "Vrac", "CIRES", "Métaux", 50, 10, "NON", "Moyenne", "Pompe" },
                     new object[] { "Site Bêta", "Reprise des déchets anciens", "TFA", "Vrac", "CIRES", "Métaux", 30, 0, "NON", "Moyenne", "Vanne" },
                     new object[] { "Site Bêta", "Reprise des déchets anciens", "FMA-VC", "Conditionné", "Décharge X", "Gravats", 7, 0, "OUI", "Faible", "Gaine" });
+                // A blank first row: the sheet's used range starts below it.
+                var vl_Classeur = new DevExpress.Spreadsheet.Workbook();
+                vl_Classeur.LoadDocument(vl_Fichier);
+                vl_Classeur.Worksheets[0].Rows.Insert(0, 1);
+                vl_Classeur.SaveDocument(vl_Fichier, DevExpress.Spreadsheet.DocumentFormat.Xlsx);
                 frmCreerInventaireDechets vl_Creation = Creation(vl_Mdi);
                 Ecran.Champ<RadioGroup>(vl_Creation, "rgSourceDonnees").EditValue = 1;
                 Ecran.Champ<Label>(vl_Creation, "lblNomFichier").Text = vl_Fichier;
@@ -248,10 +253,12 @@ namespace ModuleDechets.Tests
         [Fact]
         public void ImportWasteApp_LesColisDuSiteDeviennentDesLignesSuiviesParCodeBarre()
         {
+            // The program runs in its configured culture; WasteApp's masses keep their dot whatever it is.
+            System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
             int vl_Id = clsRequetesInventairesDechets.CreerInventaireDechets(NOM, 2025, 1, SITE, string.Empty);
             const string COLIS = "[{\"CodeBarre\":\"T-0001\",\"MasseDechet\":1500,\"Statut\":{\"Code\":\"VALIDE_FILIERE\"},\"NomFiliere\":\"CIRES-TFA\",\"NumeroAffaire\":\"AFF-101\"," +
                                  "\"SiteProducteur\":{\"Libelle\":\"BETA\"},\"NaturePhysiquePreponderante\":{\"Code\":\"MF\",\"Libelle\":\"Métaux ferreux\"}}," +
-                                 "{\"CodeBarre\":\"T-0002\",\"MasseDechet\":\"2500\",\"Statut\":{\"Code\":\"EXPEDIE\"},\"NomFiliere\":\"CIRES-TFA\",\"NumeroAffaire\":\"AFF-999\"," +
+                                 "{\"CodeBarre\":\"T-0002\",\"MasseDechet\":\"2500.0\",\"Statut\":{\"Code\":\"EXPEDIE\"},\"NomFiliere\":\"CIRES-TFA\",\"NumeroAffaire\":\"AFF-999\"," +
                                  "\"Expedition\":{\"DateDepartReelle\":\"2024-11-05T00:00:00\"},\"SiteProducteur\":{\"Libelle\":\"BETA\"},\"NaturePhysiquePreponderante\":{\"Code\":\"MF\",\"Libelle\":\"Métaux ferreux\"}}," +
                                  "{\"CodeBarre\":\"T-0003\",\"MasseDechet\":800,\"Statut\":{\"Code\":\"EXPEDIE\"},\"NomFiliere\":\"CIRES-TFA\",\"NumeroAffaire\":\"AFF-101\"," +
                                  "\"Expedition\":{\"DateDepartReelle\":\"2022-01-05T00:00:00\"},\"SiteProducteur\":{\"Libelle\":\"BETA\"}}]";
