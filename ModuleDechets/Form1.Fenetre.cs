@@ -28,18 +28,16 @@ namespace ModuleDechets
         }
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
-            bool flag = this.vc_ModificationsNonEnregistrees && MessageBox.Show(DictionnaireAppli.GetValeur("Confirm_Exit_Screen_With_Modif"), string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No;
-            if (flag)
+            if (vc_ModificationsNonEnregistrees && MessageBox.Show(DictionnaireAppli.GetValeur("Confirm_Exit_Screen_With_Modif"), string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
             {
                 // Cancelling here keeps the form open. StopClose below also tells the MDI parent
                 // that this close was refused.
                 e.Cancel = true;
                 // This only runs when the parent's type is exactly mdiModuleDechetsPrincipal.
                 // Types derived from it do not match.
-                bool flag2 = base.MdiParent != null && base.MdiParent.GetType() == typeof(mdiModuleDechetsPrincipal);
-                if (flag2)
+                if (MdiParent != null && MdiParent.GetType() == typeof(mdiModuleDechetsPrincipal))
                 {
-                    ((mdiModuleDechetsPrincipal)base.MdiParent).StopClose();
+                    ((mdiModuleDechetsPrincipal)MdiParent).StopClose();
                 }
             }
         }

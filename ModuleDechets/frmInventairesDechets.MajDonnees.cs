@@ -32,27 +32,27 @@ namespace ModuleDechets
 		{
 			try
 			{
-				string text = string.Empty;
+				string vl_Message = string.Empty;
 				// Defaults to Yes so that statuses with no confirmation message go ahead without
 				// asking.
-				DialogResult dialogResult = DialogResult.Yes;
+				DialogResult vl_Reponse = DialogResult.Yes;
 				switch (vc_IdStatut)
 				{
 				case 1:
-					text = "Confirmer le changement du statut à : \"À valider\" ?";
+					vl_Message = "Confirmer le changement du statut à : \"À valider\" ?";
 					break;
 				case 2:
-					text = "Confirmer le changement du statut à : \"Référence\" ?";
+					vl_Message = "Confirmer le changement du statut à : \"Référence\" ?";
 					break;
 				case 3:
-					text = "Confirmer le changement du statut à : \"Ancien\" ?";
+					vl_Message = "Confirmer le changement du statut à : \"Ancien\" ?";
 					break;
 				}
-				if (!string.IsNullOrEmpty(text))
+				if (!string.IsNullOrEmpty(vl_Message))
 				{
-					dialogResult = MessageBox.Show(text, string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+					vl_Reponse = MessageBox.Show(vl_Message, string.Empty, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 				}
-				if (dialogResult != DialogResult.Yes)
+				if (vl_Reponse != DialogResult.Yes)
 				{
 					return;
 				}
@@ -76,9 +76,9 @@ namespace ModuleDechets
 				// refreshed below.
 				if (vc_IdStatut == 3)
 				{
-					DataTable dataTable = clsRequetesInventairesDechets.ChargerTousLesInventairesDechets();
-					string filterExpression = "id_site=" + vc_IdSite.ToString() + " AND annee=" + vc_Annee.ToString() + " AND id_statut=" + 3;
-					if (dataTable.Select(filterExpression).Length != 0)
+					DataTable vl_dtInventaires = clsRequetesInventairesDechets.ChargerTousLesInventairesDechets();
+					string vl_Filtre = "id_site=" + vc_IdSite.ToString() + " AND annee=" + vc_Annee.ToString() + " AND id_statut=" + 3;
+					if (vl_dtInventaires.Select(vl_Filtre).Length != 0)
 					{
 						MessageBox.Show("Un inventaire déchets de référence existe déjà pour ce site et cette année", string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 						vc_IdStatut = 2;
@@ -130,12 +130,12 @@ namespace ModuleDechets
 			vc_LockCellValueChangedEvent = true;
 			try
 			{
-				DataTable dataTable = clsRequetesChronique.ChargerMaturitesIncertitudesDechet();
-				DataTable dataTable2 = clsRequetesChronique.ChargerOrientationFiliereChroniques();
+				DataTable vl_dtMaturites = clsRequetesChronique.ChargerMaturitesIncertitudesDechet();
+				DataTable vl_dtOrientations = clsRequetesChronique.ChargerOrientationFiliereChroniques();
 				// Takes the id of the "type" column, then that column's allowed values, so that a
 				// row's type text can be matched to a value id.
-				int id = (int)vc_dtWasteColumns.Select("col_inventory='" + WasteCol.type + "'")[0]["id"];
-				DataRow[] array = clsRequetesChronique.ChargerDataColonnesInventaireDechets(-1).Select("id_column=" + id.ToString());
+				int vl_IdColonneType = (int)vc_dtWasteColumns.Select("col_inventory='" + WasteCol.type + "'")[0]["id"];
+				DataRow[] vl_ValeursType = clsRequetesChronique.ChargerDataColonnesInventaireDechets(-1).Select("id_column=" + vl_IdColonneType.ToString());
 				foreach (DataRow va_I_DataRow in va_I_ListDataRow)
 				{
 					if (va_I_DataRow.RowState == DataRowState.Deleted)
@@ -143,11 +143,11 @@ namespace ModuleDechets
 						continue;
 					}
 					// Any tonnage that is not a decimal (for example DBNull) counts as zero.
-					decimal num = ((va_I_DataRow[WasteCol.tonnage_a_evacuer_a_fin_exercice_annee] is decimal) ? ((decimal?)va_I_DataRow[WasteCol.tonnage_a_evacuer_a_fin_exercice_annee]) : new decimal?(default(decimal))).Value;
-					decimal num2 = ((va_I_DataRow[WasteCol.reevaluaation_de_tonnage_a_produire_annee] is decimal) ? ((decimal?)va_I_DataRow[WasteCol.reevaluaation_de_tonnage_a_produire_annee]) : new decimal?(default(decimal))).Value;
-					decimal num3 = ((va_I_DataRow[WasteCol.evacues] is decimal) ? ((decimal?)va_I_DataRow[WasteCol.evacues]) : new decimal?(default(decimal))).Value;
-					decimal num4 = ((va_I_DataRow[WasteCol.entreposes_evacuables_au_31_12] is decimal) ? ((decimal?)va_I_DataRow[WasteCol.entreposes_evacuables_au_31_12]) : new decimal?(default(decimal))).Value;
-					decimal num5 = ((va_I_DataRow[WasteCol.dnie_au_31_12] is decimal) ? ((decimal?)va_I_DataRow[WasteCol.dnie_au_31_12]) : new decimal?(default(decimal))).Value;
+					decimal vl_AEvacuer = va_I_DataRow[WasteCol.tonnage_a_evacuer_a_fin_exercice_annee] is decimal ? (decimal)va_I_DataRow[WasteCol.tonnage_a_evacuer_a_fin_exercice_annee] : 0m;
+					decimal vl_Reevaluation = va_I_DataRow[WasteCol.reevaluaation_de_tonnage_a_produire_annee] is decimal ? (decimal)va_I_DataRow[WasteCol.reevaluaation_de_tonnage_a_produire_annee] : 0m;
+					decimal vl_Evacues = va_I_DataRow[WasteCol.evacues] is decimal ? (decimal)va_I_DataRow[WasteCol.evacues] : 0m;
+					decimal vl_Entreposes = va_I_DataRow[WasteCol.entreposes_evacuables_au_31_12] is decimal ? (decimal)va_I_DataRow[WasteCol.entreposes_evacuables_au_31_12] : 0m;
+					decimal vl_Dnie = va_I_DataRow[WasteCol.dnie_au_31_12] is decimal ? (decimal)va_I_DataRow[WasteCol.dnie_au_31_12] : 0m;
 					// Chronicles start on 1 January of the inventory year, unless the worksite
 					// start is a date on or after that day.
 					if (!(va_I_DataRow[WasteCol.debut_de_chantier] is DateTime) || !((DateTime)va_I_DataRow[WasteCol.debut_de_chantier] >= new DateTime(va_I_Annee, 1, 1)))
@@ -160,36 +160,36 @@ namespace ModuleDechets
 					}
 					// Example: 100 to evacuate + 20 re-evaluated − 30 evacuated − 10 stored − 5
 					// DNIE = 75. A negative result is clamped to 0.
-					va_I_DataRow[WasteCol.tonnage_a_produire_a_fin_exercice_en_cours] = Math.Max(default(decimal), num + num2 - num3 - num4 - num5);
+					va_I_DataRow[WasteCol.tonnage_a_produire_a_fin_exercice_en_cours] = Math.Max(0m, vl_AEvacuer + vl_Reevaluation - vl_Evacues - vl_Entreposes - vl_Dnie);
 					// With the same numbers, 75 + 10 + 5 = 90 is carried forward.
-					va_I_DataRow[WasteCol.tonnage_a_reporter_dans_futur_exercice] = Math.Max(default(decimal), ((decimal?)va_I_DataRow[WasteCol.tonnage_a_produire_a_fin_exercice_en_cours]).Value + num4 + num5);
+					va_I_DataRow[WasteCol.tonnage_a_reporter_dans_futur_exercice] = Math.Max(0m, (decimal)va_I_DataRow[WasteCol.tonnage_a_produire_a_fin_exercice_en_cours] + vl_Entreposes + vl_Dnie);
 					// With the same numbers, 75 + 10 = 85 feeds the chronicles; DNIE is left out.
-					va_I_DataRow[WasteCol.tonnage_pour_chroniques] = Math.Max(default(decimal), ((decimal?)va_I_DataRow[WasteCol.tonnage_a_produire_a_fin_exercice_en_cours]).Value + num4);
+					va_I_DataRow[WasteCol.tonnage_pour_chroniques] = Math.Max(0m, (decimal)va_I_DataRow[WasteCol.tonnage_a_produire_a_fin_exercice_en_cours] + vl_Entreposes);
 					if (va_I_DataRow[WasteCol.maturite_du_a_produire] is int)
 					{
-						DataRow[] array2 = dataTable.Select("id=" + va_I_DataRow[WasteCol.maturite_du_a_produire]?.ToString());
+						DataRow[] vl_Maturites = vl_dtMaturites.Select("id=" + va_I_DataRow[WasteCol.maturite_du_a_produire]?.ToString());
 						// The uncertainty is set only when exactly one maturity row matches and
 						// its value is a decimal. Otherwise the previous value stays.
-						if (array2.Length == 1 && array2[0]["incertitude"] is decimal)
+						if (vl_Maturites.Length == 1 && vl_Maturites[0]["incertitude"] is decimal)
 						{
-							decimal d = (decimal)array2[0]["incertitude"];
+							decimal vl_Incertitude = (decimal)vl_Maturites[0]["incertitude"];
 							// Uncertainty is a percentage. Example: 75 × 8 / 100 = 6.
-							va_I_DataRow[WasteCol.tonnage_incertitude] = Math.Max(default(decimal), ((decimal?)va_I_DataRow[WasteCol.tonnage_a_produire_a_fin_exercice_en_cours]).Value * d / new decimal(100));
+							va_I_DataRow[WasteCol.tonnage_incertitude] = Math.Max(0m, (decimal)va_I_DataRow[WasteCol.tonnage_a_produire_a_fin_exercice_en_cours] * vl_Incertitude / 100m);
 						}
 					}
 					// Routing is looked up only when category, type, outlet and nature are all
 					// filled. If it is not found, the previous routing is kept.
 					if (va_I_DataRow[WasteCol.categorie_radiologique] is int && !string.IsNullOrEmpty(va_I_DataRow[WasteCol.type].ToString()) && va_I_DataRow[WasteCol.exutoire] is int && va_I_DataRow[WasteCol.nature_physique] is int)
 					{
-						DataRow[] array3 = array.Where((DataRow r) => r["valeur"].ToString() == va_I_DataRow[WasteCol.type].ToString()).ToArray();
-						if (array3.Length == 1)
+						DataRow[] vl_Correspondances = vl_ValeursType.Where((DataRow r) => r["valeur"].ToString() == va_I_DataRow[WasteCol.type].ToString()).ToArray();
+						if (vl_Correspondances.Length == 1)
 						{
-							int value = (int)array3[0]["id"];
-							array3 = dataTable2.Select("id_typologie=" + va_I_DataRow[WasteCol.categorie_radiologique]?.ToString() + " AND id_type=" + value.ToString() + " AND id_exutoire=" + va_I_DataRow[WasteCol.exutoire]?.ToString() + " AND id_nature=" + va_I_DataRow[WasteCol.nature_physique]?.ToString());
-							if (array3.Length != 0)
+							int vl_IdType = (int)vl_Correspondances[0]["id"];
+							vl_Correspondances = vl_dtOrientations.Select("id_typologie=" + va_I_DataRow[WasteCol.categorie_radiologique]?.ToString() + " AND id_type=" + vl_IdType.ToString() + " AND id_exutoire=" + va_I_DataRow[WasteCol.exutoire]?.ToString() + " AND id_nature=" + va_I_DataRow[WasteCol.nature_physique]?.ToString());
+							if (vl_Correspondances.Length != 0)
 							{
 								// If several routing rows match, the first one wins.
-								va_I_DataRow[WasteCol.orientation_filiere_pour_chroniques] = array3[0]["filiere_chronique"];
+								va_I_DataRow[WasteCol.orientation_filiere_pour_chroniques] = vl_Correspondances[0]["filiere_chronique"];
 							}
 						}
 					}
@@ -197,10 +197,10 @@ namespace ModuleDechets
 					// int are not recorded.
 					if (va_I_DataRow["id"] is int)
 					{
-						int key = (int)va_I_DataRow["id"];
-						if (!vc_ModifiedCells.ContainsKey(key))
+						int vl_Id = (int)va_I_DataRow["id"];
+						if (!vc_ModifiedCells.ContainsKey(vl_Id))
 						{
-							vc_ModifiedCells.Add(key, new List<GridColumn>());
+							vc_ModifiedCells.Add(vl_Id, new List<GridColumn>());
 						}
 					}
 				}
@@ -222,33 +222,33 @@ namespace ModuleDechets
 			vc_LockCellValueChangedEvent = true;
 			try
 			{
-				foreach (DataRow item in va_I_ListDataRow)
+				foreach (DataRow vl_Ligne in va_I_ListDataRow)
 				{
-					if (item.RowState == DataRowState.Deleted)
+					if (vl_Ligne.RowState == DataRowState.Deleted)
 					{
 						continue;
 					}
 					// A null project is looked up as -1.
-					int num = ((item[WasteCol.affaire] is int) ? ((int)item[WasteCol.affaire]) : (-1));
-					DataRow[] array = GetDtAffaires(va_I_IdSite).Select("id=" + num.ToString());
-					if (array.Length == 1)
+					int vl_IdAffaire = ((vl_Ligne[WasteCol.affaire] is int) ? ((int)vl_Ligne[WasteCol.affaire]) : (-1));
+					DataRow[] vl_Affaires = GetDtAffaires(va_I_IdSite).Select("id=" + vl_IdAffaire.ToString());
+					if (vl_Affaires.Length == 1)
 					{
-						item[WasteCol.lot] = array[0]["lot"];
-						item[WasteCol.sous_lot] = array[0]["sous_lot"];
-						item[WasteCol.debut_de_chantier] = array[0]["date_debut"];
-						item[WasteCol.fin_de_chantier] = array[0]["date_fin"];
-						if (item["id"] is int)
+						vl_Ligne[WasteCol.lot] = vl_Affaires[0]["lot"];
+						vl_Ligne[WasteCol.sous_lot] = vl_Affaires[0]["sous_lot"];
+						vl_Ligne[WasteCol.debut_de_chantier] = vl_Affaires[0]["date_debut"];
+						vl_Ligne[WasteCol.fin_de_chantier] = vl_Affaires[0]["date_fin"];
+						if (vl_Ligne["id"] is int)
 						{
-							int key = (int)item["id"];
-							if (!vc_ModifiedCells.ContainsKey(key))
+							int vl_Id = (int)vl_Ligne["id"];
+							if (!vc_ModifiedCells.ContainsKey(vl_Id))
 							{
-								vc_ModifiedCells.Add(key, new List<GridColumn>());
+								vc_ModifiedCells.Add(vl_Id, new List<GridColumn>());
 							}
 							// Read-only cells are registered only if the row has no entry yet. An
 							// existing list is not extended.
-							if (!vc_ReadOnlyCells.ContainsKey(key))
+							if (!vc_ReadOnlyCells.ContainsKey(vl_Id))
 							{
-								vc_ReadOnlyCells.Add(key, new List<string>
+								vc_ReadOnlyCells.Add(vl_Id, new List<string>
 								{
 									WasteCol.debut_de_chantier,
 									WasteCol.fin_de_chantier
@@ -274,24 +274,24 @@ namespace ModuleDechets
 			vc_LockCellValueChangedEvent = true;
 			try
 			{
-				foreach (DataRow item in va_I_ListDataRow)
+				foreach (DataRow vl_Ligne in va_I_ListDataRow)
 				{
-					if (item.RowState == DataRowState.Deleted)
+					if (vl_Ligne.RowState == DataRowState.Deleted)
 					{
 						continue;
 					}
 					// A null sub-nature is looked up as -1.
-					int num = ((item[WasteCol.sous_nature] is int) ? ((int)item[WasteCol.sous_nature]) : (-1));
-					DataRow[] array = GetDtSousNatures().Select("id=" + num.ToString());
-					if (array.Length == 1)
+					int vl_IdSousNature = ((vl_Ligne[WasteCol.sous_nature] is int) ? ((int)vl_Ligne[WasteCol.sous_nature]) : (-1));
+					DataRow[] vl_SousNatures = GetDtSousNatures().Select("id=" + vl_IdSousNature.ToString());
+					if (vl_SousNatures.Length == 1)
 					{
-						item[WasteCol.nature_physique] = array[0]["id_nature"];
-						if (item["id"] is int)
+						vl_Ligne[WasteCol.nature_physique] = vl_SousNatures[0]["id_nature"];
+						if (vl_Ligne["id"] is int)
 						{
-							int key = (int)item["id"];
-							if (!vc_ModifiedCells.ContainsKey(key))
+							int vl_Id = (int)vl_Ligne["id"];
+							if (!vc_ModifiedCells.ContainsKey(vl_Id))
 							{
-								vc_ModifiedCells.Add(key, new List<GridColumn>());
+								vc_ModifiedCells.Add(vl_Id, new List<GridColumn>());
 							}
 						}
 					}
@@ -315,7 +315,7 @@ namespace ModuleDechets
 		{
 			try
 			{
-				List<string> list = new List<string>
+				List<string> vl_ColonnesCle = new List<string>
 				{
 					WasteCol.affaire,
 					WasteCol.categorie_radiologique,
@@ -326,8 +326,8 @@ namespace ModuleDechets
 					WasteCol.maturite_du_a_produire,
 					WasteCol.point_sensible
 				};
-				Dictionary<CleFusion, DataRow> dictionary = new Dictionary<CleFusion, DataRow>();
-				List<DataRow> list2 = new List<DataRow>();
+				Dictionary<CleFusion, DataRow> vl_LignesParCle = new Dictionary<CleFusion, DataRow>();
+				List<DataRow> vl_LignesFusionnees = new List<DataRow>();
 				List<DataRow> vl_LignesGardees = new List<DataRow>();
 				foreach (DataRow row in vc_dtDonneesInventaireDechets.Rows)
 				{
@@ -335,81 +335,81 @@ namespace ModuleDechets
 					{
 						continue;
 					}
-					bool flag = list.Count > 0;
-					foreach (string item in list)
+					bool vl_Fusionnable = vl_ColonnesCle.Count > 0;
+					foreach (string vl_Colonne in vl_ColonnesCle)
 					{
 						// Sub-nature and maturity may be null and still take part in the key. A
 						// row with any other key column null is never merged.
-						if (item != WasteCol.sous_nature && item != WasteCol.nature_physique_detaillee && item != WasteCol.maturite_du_a_produire && row[item] == DBNull.Value)
+						if (vl_Colonne != WasteCol.sous_nature && vl_Colonne != WasteCol.nature_physique_detaillee && vl_Colonne != WasteCol.maturite_du_a_produire && row[vl_Colonne] == DBNull.Value)
 						{
-							flag = false;
+							vl_Fusionnable = false;
 							break;
 						}
 					}
-					if (!flag)
+					if (!vl_Fusionnable)
 					{
 						continue;
 					}
 					CleFusion cleFusion = new CleFusion();
-					foreach (string item2 in list)
+					foreach (string vl_Colonne in vl_ColonnesCle)
 					{
-						cleFusion.Add(item2, row[item2]);
+						cleFusion.Add(vl_Colonne, row[vl_Colonne]);
 					}
-					if (dictionary.ContainsKey(cleFusion))
+					if (vl_LignesParCle.ContainsKey(cleFusion))
 					{
-						DataRow dataRow = dictionary[cleFusion];
-						dataRow[WasteCol.commentaires_sur_evolution_des_donnees] = ConcatText(dataRow[WasteCol.commentaires_sur_evolution_des_donnees]?.ToString() ?? "", row[WasteCol.commentaires_sur_evolution_des_donnees]?.ToString() ?? "");
-						dataRow[WasteCol.annee_de_collecte] = ConcatText(dataRow[WasteCol.annee_de_collecte]?.ToString() ?? "", row[WasteCol.annee_de_collecte]?.ToString() ?? "");
-						dataRow[WasteCol.noms_des_structures_ou_materiels] = ConcatText(dataRow[WasteCol.noms_des_structures_ou_materiels]?.ToString() ?? "", row[WasteCol.noms_des_structures_ou_materiels]?.ToString() ?? "");
-						dataRow[WasteCol.tonnage_a_evacuer_a_fin_exercice_annee] = AdditionneDecimal(dataRow[WasteCol.tonnage_a_evacuer_a_fin_exercice_annee], row[WasteCol.tonnage_a_evacuer_a_fin_exercice_annee]);
-						dataRow[WasteCol.reevaluaation_de_tonnage_a_produire_annee] = AdditionneDecimal(dataRow[WasteCol.reevaluaation_de_tonnage_a_produire_annee], row[WasteCol.reevaluaation_de_tonnage_a_produire_annee]);
-						dataRow[WasteCol.evacues] = AdditionneDecimal(dataRow[WasteCol.evacues], row[WasteCol.evacues]);
-						dataRow[WasteCol.entreposes_evacuables_au_31_12] = AdditionneDecimal(dataRow[WasteCol.entreposes_evacuables_au_31_12], row[WasteCol.entreposes_evacuables_au_31_12]);
-						dataRow[WasteCol.dnie_au_31_12] = AdditionneDecimal(dataRow[WasteCol.dnie_au_31_12], row[WasteCol.dnie_au_31_12]);
-						dataRow[WasteCol.nature_physique_detaillee] = ConcatText(dataRow[WasteCol.nature_physique_detaillee]?.ToString() ?? "", row[WasteCol.nature_physique_detaillee]?.ToString() ?? "");
-						dataRow[WasteCol.dechet_dangereux] = ConcatText(dataRow[WasteCol.dechet_dangereux]?.ToString() ?? "", row[WasteCol.dechet_dangereux]?.ToString() ?? "");
-						dataRow[WasteCol.methode_de_collecte] = ConcatText(dataRow[WasteCol.methode_de_collecte]?.ToString() ?? "", row[WasteCol.methode_de_collecte]?.ToString() ?? "");
-						dataRow[WasteCol.hypotheses_commentaires] = ConcatText(dataRow[WasteCol.hypotheses_commentaires]?.ToString() ?? "", row[WasteCol.hypotheses_commentaires]?.ToString() ?? "");
-						dataRow[WasteCol.reference] = ConcatText(dataRow[WasteCol.reference]?.ToString() ?? "", row[WasteCol.reference]?.ToString() ?? "");
+						DataRow vl_LigneCible = vl_LignesParCle[cleFusion];
+						vl_LigneCible[WasteCol.commentaires_sur_evolution_des_donnees] = ConcatText(vl_LigneCible[WasteCol.commentaires_sur_evolution_des_donnees]?.ToString() ?? "", row[WasteCol.commentaires_sur_evolution_des_donnees]?.ToString() ?? "");
+						vl_LigneCible[WasteCol.annee_de_collecte] = ConcatText(vl_LigneCible[WasteCol.annee_de_collecte]?.ToString() ?? "", row[WasteCol.annee_de_collecte]?.ToString() ?? "");
+						vl_LigneCible[WasteCol.noms_des_structures_ou_materiels] = ConcatText(vl_LigneCible[WasteCol.noms_des_structures_ou_materiels]?.ToString() ?? "", row[WasteCol.noms_des_structures_ou_materiels]?.ToString() ?? "");
+						vl_LigneCible[WasteCol.tonnage_a_evacuer_a_fin_exercice_annee] = AdditionneDecimal(vl_LigneCible[WasteCol.tonnage_a_evacuer_a_fin_exercice_annee], row[WasteCol.tonnage_a_evacuer_a_fin_exercice_annee]);
+						vl_LigneCible[WasteCol.reevaluaation_de_tonnage_a_produire_annee] = AdditionneDecimal(vl_LigneCible[WasteCol.reevaluaation_de_tonnage_a_produire_annee], row[WasteCol.reevaluaation_de_tonnage_a_produire_annee]);
+						vl_LigneCible[WasteCol.evacues] = AdditionneDecimal(vl_LigneCible[WasteCol.evacues], row[WasteCol.evacues]);
+						vl_LigneCible[WasteCol.entreposes_evacuables_au_31_12] = AdditionneDecimal(vl_LigneCible[WasteCol.entreposes_evacuables_au_31_12], row[WasteCol.entreposes_evacuables_au_31_12]);
+						vl_LigneCible[WasteCol.dnie_au_31_12] = AdditionneDecimal(vl_LigneCible[WasteCol.dnie_au_31_12], row[WasteCol.dnie_au_31_12]);
+						vl_LigneCible[WasteCol.nature_physique_detaillee] = ConcatText(vl_LigneCible[WasteCol.nature_physique_detaillee]?.ToString() ?? "", row[WasteCol.nature_physique_detaillee]?.ToString() ?? "");
+						vl_LigneCible[WasteCol.dechet_dangereux] = ConcatText(vl_LigneCible[WasteCol.dechet_dangereux]?.ToString() ?? "", row[WasteCol.dechet_dangereux]?.ToString() ?? "");
+						vl_LigneCible[WasteCol.methode_de_collecte] = ConcatText(vl_LigneCible[WasteCol.methode_de_collecte]?.ToString() ?? "", row[WasteCol.methode_de_collecte]?.ToString() ?? "");
+						vl_LigneCible[WasteCol.hypotheses_commentaires] = ConcatText(vl_LigneCible[WasteCol.hypotheses_commentaires]?.ToString() ?? "", row[WasteCol.hypotheses_commentaires]?.ToString() ?? "");
+						vl_LigneCible[WasteCol.reference] = ConcatText(vl_LigneCible[WasteCol.reference]?.ToString() ?? "", row[WasteCol.reference]?.ToString() ?? "");
 						// Tracking rows and the impacted-line list are moved to the surviving
 						// row's id before the duplicate is deleted.
-						int num = (int)row["id"];
-						DataRow[] array = vc_dtWATracking.Select("id_ligne=" + num.ToString());
-						foreach (DataRow dataRow2 in array)
+						int vl_IdLigne = (int)row["id"];
+						DataRow[] vl_Suivis = vc_dtWATracking.Select("id_ligne=" + vl_IdLigne.ToString());
+						foreach (DataRow vl_Suivi in vl_Suivis)
 						{
-							dataRow2["id_ligne"] = dataRow["id"];
+							vl_Suivi["id_ligne"] = vl_LigneCible["id"];
 						}
-						list2.Add(row);
-						vl_LignesGardees.Add(dataRow);
-						if (dataRow["id"] is int)
+						vl_LignesFusionnees.Add(row);
+						vl_LignesGardees.Add(vl_LigneCible);
+						if (vl_LigneCible["id"] is int)
 						{
-							int key = (int)dataRow["id"];
-							if (!vc_ModifiedCells.ContainsKey(key))
+							int vl_Id = (int)vl_LigneCible["id"];
+							if (!vc_ModifiedCells.ContainsKey(vl_Id))
 							{
-								vc_ModifiedCells.Add(key, new List<GridColumn>());
+								vc_ModifiedCells.Add(vl_Id, new List<GridColumn>());
 							}
 						}
-						if (vc_ListeLignesImpacteesWA.Contains(num))
+						if (vc_ListeLignesImpacteesWA.Contains(vl_IdLigne))
 						{
-							vc_ListeLignesImpacteesWA.Remove(num);
-							if (dataRow["id"] is int)
+							vc_ListeLignesImpacteesWA.Remove(vl_IdLigne);
+							if (vl_LigneCible["id"] is int)
 							{
-								int item3 = (int)dataRow["id"];
-								vc_ListeLignesImpacteesWA.Add(item3);
+								int vl_IdCible = (int)vl_LigneCible["id"];
+								vc_ListeLignesImpacteesWA.Add(vl_IdCible);
 							}
 						}
 					}
 					else
 					{
-						dictionary.Add(cleFusion, row);
+						vl_LignesParCle.Add(cleFusion, row);
 					}
 				}
 				// Removal is deferred until after the loop, because removing rows while
 				// enumerating Rows would throw.
 				bandedGridViewDonnees.BeginDataUpdate();
-				foreach (DataRow item4 in list2)
+				foreach (DataRow vl_Ligne in vl_LignesFusionnees)
 				{
-					vc_dtDonneesInventaireDechets.Rows.Remove(item4);
+					vc_dtDonneesInventaireDechets.Rows.Remove(vl_Ligne);
 				}
 				bandedGridViewDonnees.EndDataUpdate();
 				MajColonnesCalculees(vl_LignesGardees.Distinct().ToList(), vc_Annee);
@@ -428,20 +428,20 @@ namespace ModuleDechets
 		{
 			if (va_I_Value1 is decimal)
 			{
-				decimal num = (decimal)va_I_Value1;
+				decimal vl_Valeur1 = (decimal)va_I_Value1;
 				if (va_I_Value2 is decimal)
 				{
-					decimal num2 = (decimal)va_I_Value2;
-					return num + num2;
+					decimal vl_Valeur2 = (decimal)va_I_Value2;
+					return vl_Valeur1 + vl_Valeur2;
 				}
 			}
 			if (va_I_Value1 is decimal)
 			{
-				return (decimal)va_I_Value1;
+				return va_I_Value1;
 			}
 			if (va_I_Value2 is decimal)
 			{
-				return (decimal)va_I_Value2;
+				return va_I_Value2;
 			}
 			return DBNull.Value;
 		}
@@ -465,18 +465,16 @@ namespace ModuleDechets
 			{
 				return t1;
 			}
-			HashSet<string> hashSet = new HashSet<string>();
-			string[] array = t1.Split('|');
-			foreach (string item in array)
+			HashSet<string> vl_Segments = new HashSet<string>();
+			foreach (string vl_Segment in t1.Split('|'))
 			{
-				hashSet.Add(item.Trim());
+				vl_Segments.Add(vl_Segment.Trim());
 			}
-			string[] array2 = t2.Split('|');
-			foreach (string item2 in array2)
+			foreach (string vl_Segment in t2.Split('|'))
 			{
-				hashSet.Add(item2.Trim());
+				vl_Segments.Add(vl_Segment.Trim());
 			}
-			return string.Join("|", hashSet);
+			return string.Join("|", vl_Segments);
 		}
 
 		/// <summary>
@@ -487,41 +485,41 @@ namespace ModuleDechets
 		{
 			try
 			{
-				List<DataRow> list = new List<DataRow>();
+				List<DataRow> vl_LignesASupprimer = new List<DataRow>();
 				foreach (DataRow row in vc_dtDonneesInventaireDechets.Rows)
 				{
 					if (row.RowState == DataRowState.Deleted)
 					{
 						continue;
 					}
-					if (row[WasteCol.tonnage_a_evacuer_a_fin_exercice_annee] is decimal num && num != default(decimal))
+					if (row[WasteCol.tonnage_a_evacuer_a_fin_exercice_annee] is decimal vl_AEvacuer && vl_AEvacuer != 0m)
 					{
 						continue;
 					}
-					if (row[WasteCol.tonnage_a_produire_a_fin_exercice_en_cours] is decimal num2 && num2 != default(decimal))
+					if (row[WasteCol.tonnage_a_produire_a_fin_exercice_en_cours] is decimal vl_AProduire && vl_AProduire != 0m)
 					{
 						continue;
 					}
-					if (row[WasteCol.evacues] is decimal num3 && num3 != default(decimal))
+					if (row[WasteCol.evacues] is decimal vl_Evacues && vl_Evacues != 0m)
 					{
 						continue;
 					}
-					if (row[WasteCol.entreposes_evacuables_au_31_12] is decimal num4 && num4 != default(decimal))
+					if (row[WasteCol.entreposes_evacuables_au_31_12] is decimal vl_Entreposes && vl_Entreposes != 0m)
 					{
 						continue;
 					}
-					if (row[WasteCol.dnie_au_31_12] is decimal num5 && num5 != default(decimal))
+					if (row[WasteCol.dnie_au_31_12] is decimal vl_Dnie && vl_Dnie != 0m)
 					{
 						continue;
 					}
-					list.Add(row);
+					vl_LignesASupprimer.Add(row);
 				}
 				// Removal happens after the scan for the same enumeration reason as in
 				// FusionneLignes.
 				bandedGridViewDonnees.BeginDataUpdate();
-				foreach (DataRow item in list)
+				foreach (DataRow vl_Ligne in vl_LignesASupprimer)
 				{
-					vc_dtDonneesInventaireDechets.Rows.Remove(item);
+					vc_dtDonneesInventaireDechets.Rows.Remove(vl_Ligne);
 				}
 				bandedGridViewDonnees.EndDataUpdate();
 			}
