@@ -42,22 +42,25 @@ namespace DevExpress.XtraEditors.Repository
             set { _displayMember = value; OnChanged(); }
         }
 
-        internal override string GetDisplayText(object value)
+        /// <summary>The data source's item whose value member holds the given value, else null.</summary>
+        internal object Element(object value)
         {
-            if (ListBindingHelper.GetList(SourceListe) is IList liste && value != null)
+            if (ListBindingHelper.GetList(SourceListe) is IList liste)
             {
-                PropertyDescriptorCollection proprietes = ListBindingHelper.GetListItemProperties(liste);
-                PropertyDescriptor valeur = proprietes.Find(ValueMember, true);
-                PropertyDescriptor affichage = proprietes.Find(DisplayMember, true);
+                PropertyDescriptor valeur = ListBindingHelper.GetListItemProperties(liste).Find(ValueMember, true);
                 foreach (object element in liste)
                 {
-                    if (valeur != null && affichage != null && Equals(valeur.GetValue(element), value))
-                    {
-                        return base.GetDisplayText(affichage.GetValue(element));
-                    }
+                    if (valeur != null && Equals(valeur.GetValue(element), value)) return element;
                 }
             }
-            return base.GetDisplayText(value);
+            return null;
+        }
+
+        internal override string GetDisplayText(object value)
+        {
+            object element = value == null ? null : Element(value);
+            PropertyDescriptor affichage = element == null ? null : TypeDescriptor.GetProperties(element).Find(DisplayMember, true);
+            return base.GetDisplayText(affichage != null ? affichage.GetValue(element) : value);
         }
     }
 
@@ -77,18 +80,6 @@ namespace DevExpress.XtraEditors.Repository
         public System.Drawing.Size PopupFormSize { get; set; }
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
 
-        /// <summary>The data source's item whose value member holds the given value, else null.</summary>
-        public object GetRowByKeyValue(object keyValue)
-        {
-            if (ListBindingHelper.GetList(SourceListe) is IList liste)
-            {
-                PropertyDescriptor valeur = ListBindingHelper.GetListItemProperties(liste).Find(ValueMember, true);
-                foreach (object element in liste)
-                {
-                    if (valeur != null && Equals(valeur.GetValue(element), keyValue)) return element;
-                }
-            }
-            return null;
-        }
+        public object GetRowByKeyValue(object keyValue) => Element(keyValue);
     }
 }
