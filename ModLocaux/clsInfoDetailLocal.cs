@@ -303,8 +303,8 @@ namespace ModLocaux
         public float vc_Area_Surface_Mur_Nette_m2;
         public int vc_Nb_Tremies;
         /// <summary>
-        /// Field-by-field equality. The opening list is compared by reference, so two walls with
-        /// equal but separate lists count as different. Fissures and asbestos are ignored.
+        /// Field-by-field equality. The openings are compared by their values and cuts, since each
+        /// wall holds its own. Fissures and asbestos are ignored.
         /// </summary>
         public bool CaracteristiquesMursIdentiques(Mur_Export_DB va_I_MurAComparer)
         {
@@ -319,7 +319,9 @@ namespace ModLocaux
                 if (vc_ID_Coordonnee_S1 != va_I_MurAComparer.vc_ID_Coordonnee_S1) return false;
                 if (vc_ID_Coordonnee_S2 != va_I_MurAComparer.vc_ID_Coordonnee_S2) return false;
                 // Throws if va_I_MurAComparer is null, because its fields are read.
-                if (this.vc_LesTremiesDansLeMur != va_I_MurAComparer.vc_LesTremiesDansLeMur) return false;
+                Func<Tremies_Export_DB, (float, float, int, string)> vl_ValeursTremie = t => (t.vc_Surface_Tremie_m2, t.vc_Perimetre_Tremie_m2, t.vc_Nb_Coupes,
+                    string.Join(";", t.vc_CoupesDesTremies_DB.Select(c => c.vc_Coordonnee_S1_Coupe + "," + c.vc_ID_Coordonnee_S1_Coupe + "," + c.vc_Coordonnee_S2_Coupe + "," + c.vc_ID_Coordonnee_S2_Coupe)));
+                if (!this.vc_LesTremiesDansLeMur.Select(vl_ValeursTremie).SequenceEqual(va_I_MurAComparer.vc_LesTremiesDansLeMur.Select(vl_ValeursTremie))) return false;
                 if (vc_Longueur_m != va_I_MurAComparer.vc_Longueur_m) return false;
                 if (vc_Nb_Tremies != va_I_MurAComparer.vc_Nb_Tremies) return false;
                 if (vc_Present != va_I_MurAComparer.vc_Present) return false;

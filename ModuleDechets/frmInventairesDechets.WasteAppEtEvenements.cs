@@ -33,6 +33,11 @@ namespace ModuleDechets
         /// </summary>
         private void ImporterDonneesWasteApp()
         {
+            // What the import changes on lines and tracking that were already there is put back
+            // if it fails.
+            DataTable dtTrackingAvantImport                 = vc_dtWATracking.Copy();
+            Dictionary<DataRow, object[]> dicLignesAvantImport  = new Dictionary<DataRow, object[]>();
+            HashSet<int> lstLignesModifieesAvantImport      = new HashSet<int>(vc_ModifiedCells.Keys);
 
             try
             {
@@ -166,6 +171,10 @@ namespace ModuleDechets
                                             // tracking; the lookup expects exactly one match and
                                             // indexes it directly.
                                             DataRow rowOrg   = vc_dtDonneesInventaireDechets.Select("id=" + rows_tracking[0]["id_ligne"]?.ToString())[0];
+                                            if (!dicLignesAvantImport.ContainsKey(rowOrg))
+                                            {
+                                                dicLignesAvantImport.Add(rowOrg, rowOrg.ItemArray);
+                                            }
                                             try
                                             {
                                                 object objM = rows_tracking[0]["masse_dechet"];
@@ -499,9 +508,18 @@ namespace ModuleDechets
             {
                 OutilsIHM.TraiteException(ex);
                 // Any failure deletes the reserved rows that were already written to the database,
-                // so the next reload does not show empty lines. Changes made in memory to the
-                // original rows and to tracking are not rolled back.
+                // so the next reload does not show empty lines, and puts back the original rows and
+                // tracking as they were before the import.
                 NettoyerImportWasteApp();
+                vc_dtWATracking = dtTrackingAvantImport;
+                foreach (KeyValuePair<DataRow, object[]> item in dicLignesAvantImport)
+                {
+                    item.Key.ItemArray = item.Value;
+                }
+                foreach (int id_ligne in vc_ModifiedCells.Keys.Except(lstLignesModifieesAvantImport).ToList())
+                {
+                    vc_ModifiedCells.Remove(id_ligne);
+                }
             }
             finally 
             {

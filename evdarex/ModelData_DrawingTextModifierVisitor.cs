@@ -95,10 +95,12 @@ public abstract class ModelData_DrawingTextModifierVisitor : IDisposable {
   /// <summary>
   /// This is not abstract, so a subclass may leave it alone. Then SwigDerivedClassHasMethod finds
   /// no override and swigDelegate10 stays null. The base call forwards to native code and rethrows
-  /// any pending native exception.
+  /// any pending native exception. From an override, it takes the explicit entry point, which runs
+  /// the native base behaviour without dispatching back to the override.
   /// </summary>
   public virtual void Apply(SWIGTYPE_p_evdarex__internal__ModelData_DrawingTextUnformattedModifier theModifier) {
-    EvdaRexCorePINVOKE.evdarex_ModelData_DrawingTextModifierVisitor_Apply__SWIG_10(swigCPtr, SWIGTYPE_p_evdarex__internal__ModelData_DrawingTextUnformattedModifier.getCPtr(theModifier));
+    if (SwigDerivedClassHasMethod("Apply", swigMethodTypes10)) EvdaRexCorePINVOKE.evdarex_ModelData_DrawingTextModifierVisitor_ApplySwigExplicitModelData_DrawingTextModifierVisitor__SWIG_10(swigCPtr, SWIGTYPE_p_evdarex__internal__ModelData_DrawingTextUnformattedModifier.getCPtr(theModifier));
+    else EvdaRexCorePINVOKE.evdarex_ModelData_DrawingTextModifierVisitor_Apply__SWIG_10(swigCPtr, SWIGTYPE_p_evdarex__internal__ModelData_DrawingTextUnformattedModifier.getCPtr(theModifier));
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -301,11 +301,22 @@ namespace ModuleDechets.Tests
                             f.Close();
                         }));
                         Assert.Equal(2, vl_Colis);
+
+                        // T-0001 sent twice stops the next import after it took the tracked packages off their lines: saving keeps them.
+                        vl_Commande = new NpgsqlCommand("INSERT INTO interface_wasteapp (data) VALUES (@data)", vl_Cnx);
+                        vl_Commande.Parameters.AddWithValue("@data", COLIS.Substring(0, COLIS.IndexOf("},{\"CodeBarre\":\"T-0002")) + "}]");
+                        vl_Commande.ExecuteNonQuery();
+                        Assert.Contains(Dialogues.Repondre(() => Cliquer(vl_Inventaire, "cmdImportWasteApp")), t => t.Contains("T-0001 n'est pas unique"));
+                        Ecran.Repondre(() => Cliquer(vl_Inventaire, "cmdSave"));
+                        DataRow[] vl_Enregistrees = Lignes(vl_Id).Select(string.Empty, "id");
+                        Assert.Equal(new object[] { 1.5m, DBNull.Value }, vl_Enregistrees.Select(r => r[WasteCol.entreposes_evacuables_au_31_12]));
+                        Assert.Equal(new object[] { DBNull.Value, 2.5m }, vl_Enregistrees.Select(r => r[WasteCol.evacues]));
+                        Assert.Equal(new[] { "T-0001", "T-0002" }, clsRequetesInventairesDechets.ChargerWasteAppTracking(vl_Id).AsEnumerable().Select(r => (string)r["code_barre"]));
                     }
                 }
                 finally
                 {
-                    vl_Commande = new NpgsqlCommand("DELETE FROM interface_wasteapp WHERE id = @id", vl_Cnx);
+                    vl_Commande = new NpgsqlCommand("DELETE FROM interface_wasteapp WHERE id >= @id", vl_Cnx);
                     vl_Commande.Parameters.AddWithValue("@id", vl_Message);
                     vl_Commande.ExecuteNonQuery();
                 }
